@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Xml.Serialization;
 using System.IO;
-using EKW.Classes.Xml;
+using AKT3.Classes.Xml;
 using System.Windows.Forms;
 using System.Reflection;
 

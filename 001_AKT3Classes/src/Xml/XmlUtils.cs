@@ -1,0 +1,28 @@
+using System.IO;
+using System.Xml.Serialization;
+
+namespace AKT3.Classes.Xml
+{
+    /// <summary>
+    /// XmlSerializer round trip between objects and XML text.
+    /// </summary>
+    public static class XmlUtils
+    {
+        public static string Serialize<T>(T obj)
+        {
+            using (StringWriter sw = new StringWriter())
+            {
+                new XmlSerializer(typeof(T)).Serialize(sw, obj);
+                return sw.ToString();
+            }
+        }
+
+        public static T Deserialize<T>(string xml)
+        {
+            using (StringReader sr = new StringReader(xml))
+            {
+                return (T)new XmlSerializer(typeof(T)).Deserialize(sr);
+            }
+        }
+    }
+}

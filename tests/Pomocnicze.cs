@@ -1,0 +1,124 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Tests
+{
+    /// <summary>
+    /// A folder of its own for one test, removed afterwards.
+    /// </summary>
+    public sealed class TymczasowyFolder : IDisposable
+    {
+        public string Sciezka { get; } = Path.Combine(Path.GetTempPath(), "ekwtest-" + Guid.NewGuid().ToString("N"));
+
+        public TymczasowyFolder()
+        {
+            Directory.CreateDirectory(Sciezka);
+        }
+
+        public string this[string nazwa] => Path.Combine(Sciezka, nazwa);
+
+        public void Dispose()
+        {
+            Directory.Delete(Sciezka, true);
+        }
+    }
+
+    /// <summary>
+    /// Closes the modal windows (message boxes) that the code under test opens, noting their
+    /// titles, so that a test goes on as a user clicking them away would.
+    /// </summary>
+    public sealed class ZamykaczOkien : IDisposable
+    {
+        private readonly Timer timer = new Timer() { Interval = 200 };
+        public List<string> Zamkniete { get; } = new List<string>();
+
+        public ZamykaczOkien()
+        {
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    Zamkniete.Add(f.Text + ": " + string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));
+                    f.Close();
+                }
+            };
+            timer.Start();
+        }
+
+        public void Dispose()
+        {
+            timer.Stop();
+            timer.Dispose();
+        }
+    }
+}
+
+namespace Tests
+{
+    /// <summary>
+    /// A notary's application as the program composes it: a header with one applicant, a kind-1
+    /// request and, when given, one electronic document listed with its SHA-512.
+    /// </summary>
+    public static class Przyklad
+    {
+        public static Wniosek Wniosek(DokumentElektronicznyTyp dokument = null)
+        {
+            return new Wniosek()
+            {
+                trescWniosku = new WniosekPostepowaniaWieczystoksiegowegoTyp()
+                {
+                    Item = new WniosekPostepowaniaWieczystoksiegowegoTypWniosekNotariusza()
+                    {
+                        naglowekWniosku = new NaglowekWnioskuNotariuszaTyp()
+                        {
+                            nazwaWniosku = "Założenie KW dla działki 12/3",
+                            daneAktuNotarialnego = new DaneAktuNotarialnegoTyp() { tytulAktu = "Umowa sprzedaży", numerRepertorium = "1234/2026", dataSporzadzenia = new System.DateTime(2026, 12, 1) },
+                            wnioskodawcyNotariusza = new[]
+                            {
+                                new WnioskodawcaPostepowaniaPozwoleniaTyp()
+                                {
+                                    lp = 1,
+                                    Item = new PelneDaneOsoboweTyp()
+                                    {
+                                        imie1 = "Jan", imie2 = "Maria", nazwisko1 = "Kowalski", nazwisko2 = "Nowak",
+                                        Items = new object[] { "80010112345" }, ItemsElementName = new[] { ItemsChoiceType.pesel }
+                                    },
+                                    adresDoreczenia = new DaneAdresoweTyp() { kraj = "PL", miejscowosc = "Kraków", ulica = "Długa", nrDomu = "5", nrLokalu = "2", kodPocztowy = "30-001", poczta = "Kraków" }
+                                }
+                            }
+                        },
+                        zadaniaDoWniosku = new[]
+                        {
+                            new ZadanieDoWnioskuNotariuszaTyp()
+                            {
+                                liczbaPorzadkowa = 1,
+                                Item = new NotZadanieRodzaj1Typ()
+                                {
+                                    zawartoscZadania = new NotZadanieRodzaj1ZawartoscTyp()
+                                    {
+                                        Item = new NotZadanieRodzaj1Podtyp1Typ()
+                                        {
+                                            oznaczenieWydzialu = new OznaczenieWydzialu() { kodWydzialu = "KR1P" },
+                                            stanWCzasieZalozeniaKW = "nieruchomość nie ma założonej księgi wieczystej",
+                                            polozeniaDzialekPosiada = true,
+                                            polozeniaDzialek = new[] { new PolozenieDzialkiTyp() { lp = 1 } }
+                                        }
+                                    }
+                                }
+                            }
+                        },
+                        zalaczoneDokumenty = dokument == null ? null : new ZalaczonyDokumentTyp() { dokumentyElektroniczne = new[] { dokument } }
+                    }
+                }
+            };
+        }
+
+        public static string Sha512(byte[] tresc)
+        {
+            return string.Concat(System.Security.Cryptography.SHA512.Create().ComputeHash(tresc).Select(b => b.ToString("X2")));
+        }
+    }
+}
