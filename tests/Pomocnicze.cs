@@ -122,3 +122,35 @@ namespace Tests
         }
     }
 }
+
+namespace Tests
+{
+    public static class Siec
+    {
+        /// <summary>
+        /// A port on this machine's loopback that nothing listens on.
+        /// </summary>
+        public static int WolnyPort()
+        {
+            System.Net.Sockets.TcpListener l = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            l.Start();
+            int port = ((System.Net.IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            return port;
+        }
+
+        /// <summary>
+        /// A self-signed certificate made with openssl for this test run.
+        /// </summary>
+        public static System.Security.Cryptography.X509Certificates.X509Certificate2 Certyfikat(string folder)
+        {
+            string plik = Path.Combine(folder, "cert.der");
+            System.Diagnostics.Process p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("openssl",
+                "req -x509 -newkey rsa:2048 -nodes -days 1 -subj /CN=EKW-test -outform DER -keyout \"" + Path.Combine(folder, "key.pem") + "\" -out \"" + plik + "\"")
+            { UseShellExecute = false, RedirectStandardError = true });
+            p.StandardError.ReadToEnd();
+            p.WaitForExit();
+            return new System.Security.Cryptography.X509Certificates.X509Certificate2(File.ReadAllBytes(plik));
+        }
+    }
+}
