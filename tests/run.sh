@@ -3,4 +3,26 @@
 set -euo pipefail
 cd "$(dirname "$0")/.."
 export MONO_IOMAP=all
+
+# Databases of part 001's tests, on this machine's loopback, started when not running:
+# MariaDB on port 3307 with the database akt31 and the user akt3 that ConnectionHelper names,
+# PostgreSQL on port 5432 with the RejnetDB defaults (user postgres/postgres, database RejNetOffice).
+if ! mariadb-admin --protocol=tcp -h 127.0.0.1 -P 3307 ping >/dev/null 2>&1; then
+    printf '[mysqld]\nport = 3307\nbind-address = 127.0.0.1\n' > /etc/mysql/mariadb.conf.d/60-akt3.cnf
+    service mariadb restart >/dev/null
+fi
+mariadb -u root <<'SQL'
+CREATE DATABASE IF NOT EXISTS akt31 CHARACTER SET utf8mb4 COLLATE utf8mb4_polish_ci;
+CREATE USER IF NOT EXISTS 'akt3'@'%';
+ALTER USER 'akt3'@'%' IDENTIFIED BY 'YOUR_PASSWORD';
+GRANT ALL ON akt31.* TO 'akt3'@'%';
+SQL
+if ! pg_isready -q -h 127.0.0.1 -p 5432; then
+    service postgresql start >/dev/null
+    for i in $(seq 30); do pg_isready -q -h 127.0.0.1 -p 5432 && break; sleep 1; done
+fi
+pg() { (cd / && runuser -u postgres -- "$@"); }
+pg psql -q -c "ALTER USER postgres PASSWORD 'postgres'"
+pg psql -tAc "SELECT 1 FROM pg_database WHERE datname = 'RejNetOffice'" | grep -q 1 || pg createdb RejNetOffice
+
 xvfb-run -a dotnet test NotarisEKW.slnx

@@ -1,4 +1,6 @@
+using System;
 using System.IO;
+using System.Xml.Linq;
 using System.Xml.Serialization;
 
 namespace AKT3.Classes.Xml
@@ -23,6 +25,15 @@ namespace AKT3.Classes.Xml
             {
                 return (T)new XmlSerializer(typeof(T)).Deserialize(sr);
             }
+        }
+
+        /// <summary>
+        /// The XML indented, one element a line, its declaration kept.
+        /// </summary>
+        public static string FormatXml(string xml)
+        {
+            XDocument doc = XDocument.Parse(xml);
+            return (doc.Declaration != null ? doc.Declaration + Environment.NewLine : "") + doc;
         }
     }
 }

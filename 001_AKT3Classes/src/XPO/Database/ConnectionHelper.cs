@@ -3,7 +3,6 @@ using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 using DevExpress.Xpo.DB.Exceptions;
 using DevExpress.Xpo.Metadata;
-using MySQLDriverCS;
 using Newtonsoft.Json;
 using System;
 using System.Net.Http;

@@ -169,6 +169,8 @@ namespace AKT3.Classes.XPO.Database
         /// </summary>
         public void DeleteFull()
         {
+            if (Oid < 0)
+                return;
 
             var bTransaction = Session.InTransaction;
             if (!bTransaction)
@@ -176,9 +178,6 @@ namespace AKT3.Classes.XPO.Database
 
             try
             {
-                if (Oid < 0)
-                    return;
-
                 // Reload first so the delete acts on the stored state, not on unsaved edits.
                 ReloadFull();
                 int docOid = -1;

@@ -142,19 +142,18 @@ namespace AKT3.Classes.XPO.Database
 
             List<XPSimc> xPSimcs = new List<XPSimc>();
             DateTime date = new DateTime(1999, 1, 1);
-            // The table is emptied and its identity counter reset before the file is parsed. A
-            // false return after this point therefore leaves the table empty. In check mode
-            // nothing is deleted or saved.
+            SimcXml simcXml = XmlUtils.Deserialize<SimcXml>(xmlString);
+            // Only the first catalog of the file is read. An empty or missing row list counts as
+            // failure.
+            if (simcXml == null || !(simcXml.Items[0]?.row?.Length > 0)) { return false; }
+
+            // The table is emptied and its identity counter reset once the file has rows. In
+            // check mode nothing is deleted or saved.
             if (!check)
             {
                 s.ExecuteNonQuery(XpoUtils.SQL("DELETE FROM {simc}", new ValName(nameof(XPSimc), "simc")));
                 s.ExecuteNonQuery(XpoUtils.SQL("ALTER TABLE {simc} AUTO_INCREMENT = 1", new ValName(nameof(XPSimc), "simc")));
             }
-
-            SimcXml simcXml = XmlUtils.Deserialize<SimcXml>(xmlString);
-            // Only the first catalog of the file is read. An empty or missing row list counts as
-            // failure.
-            if (simcXml == null || !(simcXml.Items[0]?.row?.Length > 0)) { return false; }
 
             List<XPTerc> tercs = XPTerc.GetAll(s);
             List<XPSimcRodz> simcRodzs = XPSimcRodz.GetAll(s);
