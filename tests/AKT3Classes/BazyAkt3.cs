@@ -1,4 +1,6 @@
 using AKT3.Classes.XPO.Database;
+using AKT3.Classes.XPO.XPDB;
+using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 using Xunit;
 
@@ -19,6 +21,10 @@ namespace Tests.AKT3Classes
     {
         public PolaczenieNotaris()
         {
+            // Tabela zestawień JPK powstaje co przebieg na nowo (XPZestJpkVatXml), w układzie, który
+            // dzieli z mapą FluNH.
+            using (Session s = NotarisXDB.SesionNew(false, false))
+                s.ExecuteNonQuery("DROP TABLE IF EXISTS zestjpkvatxml");
             ConnectionHelper.Connect(AutoCreateOption.DatabaseAndSchema, true);
         }
     }

@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
 using System.Reflection;
 
 namespace AKT3.Classes.Extensions
@@ -20,6 +23,22 @@ namespace AKT3.Classes.Extensions
         public static string ToDBVal(this Enum e)
         {
             return e.GetType().GetField(e.ToString())?.GetCustomAttribute<DBAttribute>()?.Value ?? e.ToString();
+        }
+
+        /// <summary>
+        /// Wartości w bazie wszystkich elementów wyliczenia, do którego należy e.
+        /// </summary>
+        public static IEnumerable<string> GetDBValues(this Enum e)
+        {
+            return Enum.GetValues(e.GetType()).Cast<Enum>().Select(v => v.ToDBVal());
+        }
+
+        /// <summary>
+        /// Nazwa elementu do pokazania: z atrybutu Description, a bez niego nazwa elementu.
+        /// </summary>
+        public static string ToStringName(this Enum e)
+        {
+            return e.GetType().GetField(e.ToString())?.GetCustomAttribute<DescriptionAttribute>()?.Description ?? e.ToString();
         }
     }
 }

@@ -126,7 +126,7 @@ namespace AKT3.Classes.GiiF
                         {
                             // Only transactions whose status is at most Wczytano may be changed;
                             // later statuses are logged as CONFLICT.
-                            if (tr.Status <= StatusEnum.Wczytano)
+                            if (tr.Status <= StatusKartyTransakcji.Wczytano)
                             {
                                 var notransaction = (tr.Transakcja as TrNotarialna.TrNotarialna);
                                 logLog += "Result=OK;";

@@ -11,7 +11,7 @@ using System.Linq;
 
 namespace AKT3.Classes.GiiF.Ankieta
 {
-    public class ZestAnkieta1Del : ZestAnkietaBase
+    public class ZestAnkieta1 : ZestAnkietaBase
     {
         /// <summary>
         /// Total questionnaires; every ratio below divides by it, so it must be set by Generate
@@ -167,7 +167,7 @@ namespace AKT3.Classes.GiiF.Ankieta
         /// Validity window runs from 2025-10-01; the file name is the fallback template looked up
         /// under the startup folder.
         /// </summary>
-        public ZestAnkieta1Del() : base(new DateTime(2025, 10, 1), new DateTime(2099, 01, 01), "notaris-ocena-ryzyka_od20251001.docx")
+        public ZestAnkieta1() : base(new DateTime(2025, 10, 1), new DateTime(2099, 01, 01), "notaris-ocena-ryzyka_od20251001.docx")
         {
             this.SzablonFull = RepertoriumConfiguration2.Repertorium.Zestawienia.SzablonAnkietaPodsumowanie1Docx;
         }

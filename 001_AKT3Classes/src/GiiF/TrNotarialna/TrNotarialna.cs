@@ -423,9 +423,7 @@ namespace AKT3.Classes.GiiF.TrNotarialna
             }
             this.kodRodzaju = karta.KodRodzajuTr;
 
-            // Writes into the current Tytul object rather than looking it up, so its description
-            // is not refreshed for the new code.
-            this.Tytul.Value = karta.TytulTr;
+            this.Tytul = GiiFDict.Notarialny.FindValueDesc(() => this.Tytul, karta.TytulTr);
             this.Dyspozycja = GiiFDict.Notarialny.FindValueDesc(() => this.Dyspozycja, karta.SposobWydaniaDysp);
             // Uwagi is not trimmed here, so a card read in can exceed 2000 characters.
             this.Uwagi = karta.Uwagi ?? "";

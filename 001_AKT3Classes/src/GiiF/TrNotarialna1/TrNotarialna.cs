@@ -17,4 +17,11 @@ namespace AKT3.Classes.GiiF.TrNotarialna1
             return XmlUtils.Serialize(this);
         }
     }
+
+    /// <summary>
+    /// Adres najstarszej karty (pola z AdresBase).
+    /// </summary>
+    public class Adres : AdresBase
+    {
+    }
 }

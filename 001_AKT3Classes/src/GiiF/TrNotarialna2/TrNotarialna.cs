@@ -536,9 +536,7 @@ namespace AKT3.Classes.GiiF.TrNotarialna2
             }
 
             kodRodzaju = karta.KodRodzajuTr;
-            // Sets Value on the existing Tytul object, unlike the other dictionary fields, so
-            // Tytul must not be null here.
-            Tytul.Value = karta.TytulTr;
+            Tytul = GiiFDict.Notarialny.FindValueDesc(() => Tytul, karta.TytulTr);
             Dyspozycja = GiiFDict.Notarialny.FindValueDesc(() => Dyspozycja, karta.SposobWydaniaDysp);
             Uwagi = karta.Uwagi ?? "";
             korekta = karta.korekta;

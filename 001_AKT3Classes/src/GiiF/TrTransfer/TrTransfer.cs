@@ -17,4 +17,11 @@ namespace AKT3.Classes.GiiF.TrTransfer
             return XmlUtils.Serialize(this);
         }
     }
+
+    /// <summary>
+    /// Rachunek bankowy karty przelewu (pola z NumerRachunkuBase).
+    /// </summary>
+    public class NumerRachunku : NumerRachunkuBase
+    {
+    }
 }

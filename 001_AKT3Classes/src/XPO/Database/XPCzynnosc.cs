@@ -1,3 +1,5 @@
+using System;
+using DevExpress.Data.Filtering;
 using DevExpress.Xpo;
 
 namespace AKT3.Classes.XPO.Database
@@ -29,5 +31,21 @@ namespace AKT3.Classes.XPO.Database
         private string fTytul = "";
         [Size(255)]
         public string Tytul { get => fTytul; set => SetPropertyValue(nameof(Tytul), ref fTytul, value); }
+
+        private DateTime fData;
+        [DbType("DATE")]
+        public DateTime Data { get => fData; set => SetPropertyValue(nameof(Data), ref fData, value); }
+
+        private string fTresc = "";
+        [Size(-1)]
+        public string Tresc { get => fTresc; set => SetPropertyValue(nameof(Tresc), ref fTresc, value); }
+
+        /// <summary>
+        /// Czynność o numerze repertorium, np. "A 1234/2025"; null, gdy jej nie ma.
+        /// </summary>
+        public static XPCzynnosc FromNumerRepertorium(string numer, Session s)
+        {
+            return s.FindObject<XPCzynnosc>(new BinaryOperator(nameof(Numer_repertorium), numer));
+        }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using DevExpress.Xpo;
 
 namespace AKT3.Classes.XPO.Database
@@ -40,10 +41,41 @@ namespace AKT3.Classes.XPO.Database
         public XPKarta_transakcji(Session session) : base(session) { }
     }
 
+    /// <summary>
+    /// Klient czynności, jak go zapisano przy czynności (DataBase.KlientArchiwum).
+    /// </summary>
     [Persistent("klient_archiwum")]
     public class XPKlient_archiwum : XPObject, XpoSqlI
     {
         public XPKlient_archiwum(Session session) : base(session) { }
+
+        private long fId_czynnosci;
+        [Indexed(Name = "iId_czynnosci_klient_archiwum")]
+        public long Id_czynnosci { get => fId_czynnosci; set => SetPropertyValue(nameof(Id_czynnosci), ref fId_czynnosci, value); }
+
+        private string fNazwisko, fImie, fNazwa, fKod_pocztowy, fMiejscowosc, fUlica, fNumer_domu, fNumer_lokalu, fKraj, fPesel,
+            fNumer_dokumentu_tozsamosci, fRodzaj_dokumentu_tozsamosci, fOpis;
+        public string Nazwisko { get => fNazwisko; set => SetPropertyValue(nameof(Nazwisko), ref fNazwisko, value); }
+        public string Imie { get => fImie; set => SetPropertyValue(nameof(Imie), ref fImie, value); }
+        [Size(255)]
+        public string Nazwa { get => fNazwa; set => SetPropertyValue(nameof(Nazwa), ref fNazwa, value); }
+        [Size(10)]
+        public string Kod_pocztowy { get => fKod_pocztowy; set => SetPropertyValue(nameof(Kod_pocztowy), ref fKod_pocztowy, value); }
+        public string Miejscowosc { get => fMiejscowosc; set => SetPropertyValue(nameof(Miejscowosc), ref fMiejscowosc, value); }
+        public string Ulica { get => fUlica; set => SetPropertyValue(nameof(Ulica), ref fUlica, value); }
+        [Size(20)]
+        public string Numer_domu { get => fNumer_domu; set => SetPropertyValue(nameof(Numer_domu), ref fNumer_domu, value); }
+        [Size(20)]
+        public string Numer_lokalu { get => fNumer_lokalu; set => SetPropertyValue(nameof(Numer_lokalu), ref fNumer_lokalu, value); }
+        public string Kraj { get => fKraj; set => SetPropertyValue(nameof(Kraj), ref fKraj, value); }
+        [Size(11)]
+        public string Pesel { get => fPesel; set => SetPropertyValue(nameof(Pesel), ref fPesel, value); }
+        [Size(50)]
+        public string Numer_dokumentu_tozsamosci { get => fNumer_dokumentu_tozsamosci; set => SetPropertyValue(nameof(Numer_dokumentu_tozsamosci), ref fNumer_dokumentu_tozsamosci, value); }
+        [Size(2)]
+        public string Rodzaj_dokumentu_tozsamosci { get => fRodzaj_dokumentu_tozsamosci; set => SetPropertyValue(nameof(Rodzaj_dokumentu_tozsamosci), ref fRodzaj_dokumentu_tozsamosci, value); }
+        [Size(-1)]
+        public string Opis { get => fOpis; set => SetPropertyValue(nameof(Opis), ref fOpis, value); }
     }
 
     [Persistent("kodus")]
@@ -94,10 +126,26 @@ namespace AKT3.Classes.XPO.Database
         public XPNumerwydzialukw(Session session) : base(session) { }
     }
 
+    /// <summary>
+    /// Opłata czynności (DataBase.Oplata) z kodami GIIF tytułu i dyspozycji.
+    /// </summary>
     [Persistent("oplata")]
     public class XPOplata : XPObject, XpoSqlI
     {
         public XPOplata(Session session) : base(session) { }
+
+        private long fId_czynnosci;
+        [Indexed(Name = "iId_czynnosci_oplata")]
+        public long Id_czynnosci { get => fId_czynnosci; set => SetPropertyValue(nameof(Id_czynnosci), ref fId_czynnosci, value); }
+
+        private double fWartoscPrzedmiotu;
+        public double WartoscPrzedmiotu { get => fWartoscPrzedmiotu; set => SetPropertyValue(nameof(WartoscPrzedmiotu), ref fWartoscPrzedmiotu, value); }
+
+        private string fGiifTytul, fGiifDyspozycja;
+        [Size(4)]
+        public string GiifTytul { get => fGiifTytul; set => SetPropertyValue(nameof(GiifTytul), ref fGiifTytul, value); }
+        [Size(4)]
+        public string GiifDyspozycja { get => fGiifDyspozycja; set => SetPropertyValue(nameof(GiifDyspozycja), ref fGiifDyspozycja, value); }
     }
 
     [Persistent("osoba_giif")]
@@ -208,10 +256,26 @@ namespace AKT3.Classes.XPO.Database
         public XPTekst(Session session) : base(session) { }
     }
 
+    /// <summary>
+    /// Ulica z TERYT (ULIC) w miejscowości KodSimc gminy KodTerc.
+    /// </summary>
     [Persistent("ulic")]
     public class XPUlic : XPObject, XpoSqlI
     {
         public XPUlic(Session session) : base(session) { }
+
+        private string fKod, fKodSimc, fKodTerc, fNazwaIdx;
+        [Size(5)]
+        public string Kod { get => fKod; set => SetPropertyValue(nameof(Kod), ref fKod, value); }
+        [Size(7)]
+        public string KodSimc { get => fKodSimc; set => SetPropertyValue(nameof(KodSimc), ref fKodSimc, value); }
+        [Size(7)]
+        public string KodTerc { get => fKodTerc; set => SetPropertyValue(nameof(KodTerc), ref fKodTerc, value); }
+        [Size(255)]
+        public string NazwaIdx { get => fNazwaIdx; set => SetPropertyValue(nameof(NazwaIdx), ref fNazwaIdx, value); }
+
+        [NonPersistent]
+        public string NazwaId => Kod + " " + NazwaIdx;
     }
 
     [Persistent("ustawienia_ini")]
@@ -238,9 +302,42 @@ namespace AKT3.Classes.XPO.Database
         public XPZestsd2(Session session) : base(session) { }
     }
 
+    /// <summary>
+    /// Zestawienie JPK_VAT; te same kolumny mapuje FluNH (ZestJpkVatXmlMap).
+    /// </summary>
     [Persistent("zestjpkvatxml")]
-    public class XPZestJpkVatXml : XPObject, XpoSqlI
+    public class XPZestJpkVatXml : XPLiteObject, XpoSqlI
     {
         public XPZestJpkVatXml(Session session) : base(session) { }
+
+        private long fId, fIdUslugodawcy, fIdPlik;
+        private string fUwagi = "", fTworca = "", fTypZakresu, fInneUstawieniaXML = "";
+        private DateTime fDataOd, fDataDo;
+        private bool fKorekta;
+        private decimal fNetto, fPodatek;
+        [Key(true), Persistent("ID_ZestJpkVatXml")]
+        public long IdZestJpkVatXml { get => fId; set => SetPropertyValue(nameof(IdZestJpkVatXml), ref fId, value); }
+        [Persistent("id_uslugodawcy")]
+        public long IdUslugodawcy { get => fIdUslugodawcy; set => SetPropertyValue(nameof(IdUslugodawcy), ref fIdUslugodawcy, value); }
+        [Persistent("uwagi"), Size(100)]
+        public string Uwagi { get => fUwagi; set => SetPropertyValue(nameof(Uwagi), ref fUwagi, value); }
+        [Persistent("tworca"), Size(30)]
+        public string Tworca { get => fTworca; set => SetPropertyValue(nameof(Tworca), ref fTworca, value); }
+        [Persistent("typZakresu"), Size(4)]
+        public string TypZakresu { get => fTypZakresu; set => SetPropertyValue(nameof(TypZakresu), ref fTypZakresu, value); }
+        [Persistent("dataOd")]
+        public DateTime DataOd { get => fDataOd; set => SetPropertyValue(nameof(DataOd), ref fDataOd, value); }
+        [Persistent("dataDo")]
+        public DateTime DataDo { get => fDataDo; set => SetPropertyValue(nameof(DataDo), ref fDataDo, value); }
+        [Persistent("korekta")]
+        public bool Korekta { get => fKorekta; set => SetPropertyValue(nameof(Korekta), ref fKorekta, value); }
+        [Persistent("netto")]
+        public decimal Netto { get => fNetto; set => SetPropertyValue(nameof(Netto), ref fNetto, value); }
+        [Persistent("podatek")]
+        public decimal Podatek { get => fPodatek; set => SetPropertyValue(nameof(Podatek), ref fPodatek, value); }
+        [Persistent("inneUstawieniaXML"), Size(-1)]
+        public string InneUstawieniaXML { get => fInneUstawieniaXML; set => SetPropertyValue(nameof(InneUstawieniaXML), ref fInneUstawieniaXML, value); }
+        [Persistent("plikid")]
+        public long IdPlik { get => fIdPlik; set => SetPropertyValue(nameof(IdPlik), ref fIdPlik, value); }
     }
 }

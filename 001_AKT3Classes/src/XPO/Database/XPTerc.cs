@@ -34,5 +34,8 @@ namespace AKT3.Classes.XPO.Database
         /// </summary>
         [Size(255)]
         public string NazwaIdx { get => fNazwaIdx; set => SetPropertyValue(nameof(NazwaIdx), ref fNazwaIdx, value); }
+
+        [NonPersistent]
+        public string NazwaId => Kod + " " + NazwaIdx;
     }
 }
