@@ -13,6 +13,9 @@ namespace NordeZa
     public delegate void ZakonczEdycjeBudynekiZamknij(PolozenieBudynkuDoWpisuTypDzialka0 budynek);
     public delegate void AnulujEdycjeWnioskodawcy(WnioskodawcaPostepowaniaPozwoleniaTyp wnioskodawca);
     public delegate void AnulujEdycjeUczestnika(UczestnikPostepowaniaNotariuszTyp uczestnik);
+    public delegate void ZakonczEdycjeWnioskodawcyIZamknij(WnioskodawcaPostepowaniaPozwoleniaTyp wnioskodawca);
+    public delegate void ZakonczEdycjeUczestnikaIZamknij(UczestnikPostepowaniaNotariuszTyp uczestnik);
+    public delegate void WybranoOsobe(DaneOsobowe osoba);
     public delegate void WybranoLokal(DaneLokalu lokal);
     public delegate void NextTab(int tabID);
 }

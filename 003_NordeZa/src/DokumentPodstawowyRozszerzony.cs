@@ -38,9 +38,9 @@ namespace NordeZa
             if(dokument != null)
             {
                 lp = dokument.lp.ToString();
-                // Location text is gathered only when Items holds more than one element. Strings
-                // and KW numbers are appended in list order with no separator, starting from null.
-                if (dokument.Items != null && dokument.Items.Count() > 1)
+                // Strings and KW numbers are appended in list order with no separator, starting
+                // from null.
+                if (dokument.Items != null && dokument.Items.Count() > 0)
                 {
                     foreach(object o in dokument.Items)
                     {

@@ -1,3 +1,4 @@
+using NordeZa.Typy;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
@@ -99,6 +100,43 @@ namespace NordeZa
             if (!string.IsNullOrEmpty(pattern) && !Regex.IsMatch(value, "^(?:" + pattern + ")$"))
                 return "Niepoprawny format";
             return "";
+        }
+
+        /// <summary>
+        /// Checks a text against the rules of its schema type in EkwDict.Notarialny (see Validate).
+        /// An empty type name, or one without rules, gives "".
+        /// </summary>
+        public static string ValidateTyp(string value, string typ)
+        {
+            DictElement d = EkwDict.Notarialny.List.Find(x => x.Typ == typ);
+            if (string.IsNullOrEmpty(typ) || d == null)
+                return "";
+            return Validate(value, d.LenMin, d.LenMax, d.Optional, d.Pattern);
+        }
+
+        /// <summary>
+        /// Checks every element of a list, as its text, against the type; the first fault gives
+        /// e.g. "Pozycja 2: Pole wymagane".
+        /// </summary>
+        public static string ValidateTyp<T>(List<T> values, string typ)
+        {
+            for (int i = 0; values != null && i < values.Count; i++)
+            {
+                string res = ValidateTyp(values[i] == null ? "" : values[i].ToString(), typ);
+                if (res.Length > 0)
+                    return "Pozycja " + (i + 1) + ": " + res;
+            }
+            return "";
+        }
+
+        /// <summary>
+        /// Limits the box to the longest text its schema type allows.
+        /// </summary>
+        public static void LimitLen(TextBox textBox, string typ)
+        {
+            DictElement d = EkwDict.Notarialny.List.Find(x => x.Typ == typ);
+            if (d != null && d.LenMax > 0)
+                textBox.MaxLength = d.LenMax;
         }
 
         private static bool ZnakDozwolony(char c)

@@ -589,6 +589,71 @@ using System;
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.gov.pl/ekw/epw/2015/01")]
     public partial class RozszerzoneDaneOsoboweTyp {
+        
+        private string imie1Field;
+        
+        private string imie2Field;
+        
+        private string nazwisko1Field;
+        
+        private string nazwisko2Field;
+        
+        private string peselField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string imie1 {
+            get {
+                return this.imie1Field;
+            }
+            set {
+                this.imie1Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string imie2 {
+            get {
+                return this.imie2Field;
+            }
+            set {
+                this.imie2Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string nazwisko1 {
+            get {
+                return this.nazwisko1Field;
+            }
+            set {
+                this.nazwisko1Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string nazwisko2 {
+            get {
+                return this.nazwisko2Field;
+            }
+            set {
+                this.nazwisko2Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string pesel {
+            get {
+                return this.peselField;
+            }
+            set {
+                this.peselField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -651,6 +716,8 @@ using System;
         
         private DaneAdresoweTyp adresDoreczeniaField;
         
+        private bool przedstawicielUstawowyField;
+        
         private int lpField;
         
         /// <remarks/>
@@ -673,6 +740,17 @@ using System;
             }
             set {
                 this.adresDoreczeniaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool przedstawicielUstawowy {
+            get {
+                return this.przedstawicielUstawowyField;
+            }
+            set {
+                this.przedstawicielUstawowyField = value;
             }
         }
         
