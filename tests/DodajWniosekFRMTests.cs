@@ -17,7 +17,7 @@ namespace Tests
 
         private static void Kliknij(Form okno, string przycisk)
         {
-            Kontrolka<ToolStrip>(okno, "toolStrip1").Items[przycisk].PerformClick();
+            Okno.Pozycja(okno, przycisk).PerformClick();
         }
 
         [Fact]
@@ -49,7 +49,8 @@ namespace Tests
                     using (DodajWniosekFRM okno = new DodajWniosekFRM(konf))
                     {
                         okno.Show();
-                        DataGridViewRow wiersz = Kontrolka<DataGridView>(okno, "listaGV").Rows.Cast<DataGridViewRow>().Single();
+                        DataGridView lista = Kontrolka<DataGridView>(okno, "listaGV");
+                        DataGridViewRow wiersz = lista.Rows.Cast<DataGridViewRow>().Single();
                         Assert.Equal("Założenie KW dla działki 12/3", wiersz.Cells["nazwaCol"].Value);
                         Assert.Equal("1234/2026", wiersz.Cells["numerRepCol"].Value);
 
@@ -58,12 +59,12 @@ namespace Tests
                         Assert.Equal("Nowak", Kontrolka<TextBox>(okno, "nazwiskoNotariuszaTB").Text);
                         Assert.Equal(250.5m, Kontrolka<NumericUpDown>(okno, "oplataNUD").Value);
 
-                        ToolStripComboBox certyfikaty = (ToolStripComboBox)Kontrolka<ToolStrip>(okno, "toolStrip1").Items["certyfikatCB"];
+                        ToolStripComboBox certyfikaty = (ToolStripComboBox)Okno.Pozycja(okno, "certyfikatCB");
                         certyfikaty.SelectedItem = certyfikaty.Items.Cast<object>().First(x => x.ToString() == cert.Subject);
                         Kliknij(okno, "wyslijBT");
 
                         Assert.Contains("Wniosek nie zawiera żadnego żądania", Kontrolka<TextBox>(okno, "wynikTB").Text);
-                        Assert.Null(Kontrolka<DataGridView>(okno, "listaGV").Rows[0].Cells["statusCol"].Value);
+                        Assert.Null(lista.Rows[0].Cells["statusCol"].Value);
                     }
                 }
                 finally

@@ -154,3 +154,107 @@ namespace Tests
         }
     }
 }
+
+namespace Tests
+{
+    /// <summary>
+    /// Does in the modal windows that the code under test opens what a user would, in the order
+    /// given: each Gdy names the window's type and the user's action. Message boxes are noted in
+    /// Komunikaty and closed; a window no action waits for is closed after 5 s and noted in
+    /// Nieobsluzone, as is an action that failed, so that no test hangs.
+    /// </summary>
+    public sealed class Dialogi : IDisposable
+    {
+        private readonly Timer timer = new Timer() { Interval = 100 };
+        private readonly Queue<Func<Form, bool>> akcje = new Queue<Func<Form, bool>>();
+        private bool wToku;
+        private int czekanie;
+        public List<string> Komunikaty { get; } = new List<string>();
+        public List<string> Nieobsluzone { get; } = new List<string>();
+        public int Oczekujace => akcje.Count;
+
+        public Dialogi()
+        {
+            timer.Tick += (s, e) =>
+            {
+                Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x.Visible);
+                if (f == null || wToku)
+                    return;
+                if (f.GetType().DeclaringType == typeof(MessageBox))
+                {
+                    Komunikaty.Add((string)f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(f) ?? f.Text);
+                    f.Close();
+                }
+                else if (akcje.Count > 0 && akcje.Peek()(f))
+                {
+                    akcje.Dequeue();
+                    czekanie = 0;
+                }
+                else if (++czekanie > 50)
+                {
+                    Nieobsluzone.Add(f.GetType().Name);
+                    f.Close();
+                    czekanie = 0;
+                }
+            };
+            timer.Start();
+        }
+
+        public Dialogi Gdy<T>(Action<T> akcja) where T : Form
+        {
+            akcje.Enqueue(f =>
+            {
+                if (!(f is T okno))
+                    return false;
+                wToku = true;
+                f.BeginInvoke((Action)(() =>
+                {
+                    wToku = false;
+                    try
+                    {
+                        akcja(okno);
+                    }
+                    catch (Exception e)
+                    {
+                        Nieobsluzone.Add(typeof(T).Name + ": " + e.Message);
+                    }
+                }));
+                return true;
+            });
+            return this;
+        }
+
+        public void Dispose()
+        {
+            timer.Stop();
+            timer.Dispose();
+        }
+    }
+
+    /// <summary>
+    /// The controls of a window found by name, as a user finds them by sight.
+    /// </summary>
+    public static class Okno
+    {
+        public static T Kontrolka<T>(Control okno, string nazwa) where T : Control
+        {
+            return (T)okno.Controls.Find(nazwa, true).Single();
+        }
+
+        public static void Wpisz(Control okno, params string[] polaITeksty)
+        {
+            for (int i = 0; i < polaITeksty.Length; i += 2)
+                Kontrolka<Control>(okno, polaITeksty[i]).Text = polaITeksty[i + 1];
+        }
+
+        public static void Kliknij(Control okno, string przycisk)
+        {
+            Kontrolka<Button>(okno, przycisk).PerformClick();
+        }
+
+        public static ToolStripItem Pozycja(Control okno, string nazwa)
+        {
+            return okno.Controls.Find("toolStrip1", true).Cast<ToolStrip>().Select(t => t.Items[nazwa]).Single(x => x != null);
+        }
+    }
+}

@@ -1,6 +1,9 @@
 using EKW.Classes.Utils;
 using NordeZa;
+using NordeZa.Typy;
 using NordeZa.WnioskiStorage;
+using NotarisEKW.UserControls;
+using NotarisEKW.UserControls.Dokumenty;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -19,11 +22,21 @@ namespace NotarisEKW
     {
         public const string FolderWnioskow = "Wnioski";
 
+        /// <summary>
+        /// The persons and premises handed over by the program that opens this window, offered for
+        /// copying beside those of the open application; null when none were.
+        /// </summary>
+        public static ZestawDanychOsobowych ZestawDanychOsobowychPrzekazanych;
+        public static ZestawDanychLokali ZestawDanychLokaliPrzekazanych;
+
         private readonly AppKonf konfiguracja;
         private readonly string folder;
         private readonly List<WniosekStorageRozszerzony> lista = new List<WniosekStorageRozszerzony>();
         private readonly BindingSource bs = new BindingSource();
         private WniosekStorage otwarty;
+        private DaneWnioskodawcowUC wnioskodawcyUC;
+        private DaneWnioskodawcowUC uczestnicyUC;
+        private DokumentyMainUC dokumentyUC;
 
         public DodajWniosekFRM(AppKonf _konfiguracja)
         {
@@ -89,6 +102,7 @@ namespace NotarisEKW
         {
             otwarty = ws;
             UstawNaglowek(WniosekNotariusza.naglowekWniosku);
+            UstawKroki();
             wynikTB.Text = "";
             krokiTC.Enabled = true;
             krokiTC.SelectedIndex = 0;
@@ -107,6 +121,10 @@ namespace NotarisEKW
         private void Zapisz()
         {
             WniosekNotariusza.naglowekWniosku = DajNaglowek(WniosekNotariusza.naglowekWniosku);
+            WniosekNotariusza.naglowekWniosku.wnioskodawcyNotariusza = wnioskodawcyUC.dajZakutalizowaneDaneWnioskodawcow();
+            WniosekNotariusza.naglowekWniosku.uczestnicyPostepowaniaNotariusza = uczestnicyUC.dajZakutalizowaneDaneUczestnikow();
+            WniosekNotariusza.zalaczoneDokumenty = dokumentyUC.dajZaktualizowaneDane();
+            otwarty.dokumentElektroniczny = dokumentyUC.dajZaktualizowaneDaneEL();
             WniosekStorageUtils.Zapisz(otwarty);
             WniosekStorageRozszerzony wiersz = lista.Find(x => x.WniosekStorage == otwarty);
             if (wiersz == null)
@@ -203,6 +221,45 @@ namespace NotarisEKW
         {
             if (tabID + 1 < krokiTC.TabCount)
                 krokiTC.SelectedIndex = tabID + 1;
+        }
+
+        /// <summary>
+        /// Puts the open application's steps after the header, made anew for it: applicants (step
+        /// 1), participants (2) and the attached documents. Each step's next moves on to the
+        /// following one. The persons of both steps are offered for copying.
+        /// </summary>
+        private void UstawKroki()
+        {
+            while (krokiTC.TabCount > 1)
+            {
+                TabPage krok = krokiTC.TabPages[1];
+                krokiTC.TabPages.Remove(krok);
+                krok.Dispose();
+            }
+            NaglowekWnioskuNotariuszaTyp naglowek = WniosekNotariusza.naglowekWniosku;
+            wnioskodawcyUC = new DaneWnioskodawcowUC() { TabID = 1 };
+            wnioskodawcyUC.UstawDane(naglowek.wnioskodawcyNotariusza);
+            wnioskodawcyUC.next += PrzejdzDalej;
+            DodajKrok("Wnioskodawcy", "wnioskodawcyUC", wnioskodawcyUC);
+            uczestnicyUC = new DaneWnioskodawcowUC() { TabID = 2 };
+            uczestnicyUC.UstawDane(naglowek.uczestnicyPostepowaniaNotariusza);
+            uczestnicyUC.next += PrzejdzDalej;
+            DodajKrok("Uczestnicy", "uczestnicyUC", uczestnicyUC);
+            // Step 3, the requests (ZadaniaWniosekUC, TabID 3), comes here, between the
+            // participants and the documents.
+            dokumentyUC = new DokumentyMainUC();
+            dokumentyUC.UstawDane(WniosekNotariusza.zalaczoneDokumenty, otwarty.dokumentElektroniczny);
+            DodajKrok("Dokumenty", "dokumentyUC", dokumentyUC);
+            DaneWnioskodawcowUC[] kroki = { wnioskodawcyUC, uczestnicyUC };
+            EkwDict.DaneOsoboweExt = kroki.SelectMany(k => k.DajDaneOsobowe());
+        }
+
+        private void DodajKrok(string nazwa, string nazwaKontrolki, UserControl kontrolka)
+        {
+            TabPage krok = new TabPage(nazwa) { Name = nazwaKontrolki.Replace("UC", "TP"), AutoScroll = true };
+            kontrolka.Name = nazwaKontrolki;
+            krok.Controls.Add(kontrolka);
+            krokiTC.TabPages.Add(krok);
         }
 
         /// <summary>

@@ -409,7 +409,8 @@ namespace NotarisEKW.UserControls
                 imieMatkiTB.Text = dos.ImieMatki;
                 nazwiskoTB.Text = dos.Nazwisko1;
                 nazwisko2TB.Text = dos.Nazwisko2;
-                // PESEL wins over NIP; "no NIP" is checked only when both are empty.
+                // PESEL wins over NIP; "no NIP" is checked only when both are empty. "No PESEL"
+                // is ticked first, because its handler clears the NIP and unticks "no NIP".
                 if (dos.Pesel != "")
                 {
                     peselTB.Text = dos.Pesel;
@@ -417,10 +418,15 @@ namespace NotarisEKW.UserControls
                 }
                 else if (dos.Nip != "")
                 {
+                    niePosiadaPeselCB.Checked = true;
                     nipTB.Text = dos.Nip;
                     niePosiadaNIPCB.Checked = false;
                 }
-                else niePosiadaNIPCB.Checked = true;
+                else
+                {
+                    niePosiadaPeselCB.Checked = true;
+                    niePosiadaNIPCB.Checked = true;
+                }
             }
             // A null record leaves every field, address included, unchanged.
             if (dos != null)

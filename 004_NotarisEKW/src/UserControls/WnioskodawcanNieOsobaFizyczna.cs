@@ -286,13 +286,14 @@ namespace NotarisEKW.UserControls
             label1.Visible = false;
             int errors = 0;
 
-            if (niePosiadaRegonCB.Checked && niePosiadaKRSCB.Checked==false)
+            // With neither REGON nor KRS, the other identifier (kind and value) is required.
+            if (niePosiadaRegonCB.Checked && niePosiadaKRSCB.Checked)
             {
-                if (rodzajTB.Text != "" && indentyfikatorTB.Text != null)
+                if (rodzajTB.Text == "" || indentyfikatorTB.Text == "")
                 {
                     errors++;
+                    innyRodzajER.Visible = true;
                 }
-                innyRodzajER.Visible = true;
             }
             if (krsTB.Text == "" && niePosiadaKRSCB.Checked == false)
             {
@@ -454,17 +455,20 @@ namespace NotarisEKW.UserControls
                         krsTB.Text = dos.Krs;
                         niePosiadaKRSCB.Checked = false;
                     }
+                    else niePosiadaKRSCB.Checked = true;
                 }
                 else if (dos.Krs != "")
                 {
                     krsTB.Text = dos.Krs;
                     niePosiadaKRSCB.Checked = false;
+                    niePosiadaRegonCB.Checked = true;
                 }
                 else
                 {
+                    niePosiadaRegonCB.Checked = true;
                     niePosiadaKRSCB.Checked = true;
                     rodzajTB.Text = dos.InnyIdRodzaj;
-                    indentyfikatorTB.Text = dos.InnyIdRodzaj;
+                    indentyfikatorTB.Text = dos.InnyIdId;
                 }
                 
                 // This replaces the address shown with a new DaneAdresoweTyp built from the copied

@@ -22,8 +22,8 @@ namespace NotarisEKW.UserControls.Dokumenty
         /// </summary>
         private int edytowany = -1;
         /// <summary>
-        /// Content and SHA-512 hex of the most recently attached file. They are read when an entry
-        /// is added or changed, and nothing here clears them.
+        /// Content and SHA-512 hex of the most recently attached file, or of the entry opened for
+        /// editing. They are read when an entry is added or changed.
         /// </summary>
         private byte[] currDoc = null;
         private string currSHA = "";
@@ -214,6 +214,9 @@ namespace NotarisEKW.UserControls.Dokumenty
                 nazwaTB.Text = lista[indexSelected].Dokument.nazwaDokumentu;
                 opisTB.Text = lista[indexSelected].Dokument.opisDokumentu;
                 plikTB.Text = lista[indexSelected].Dokument.nazwaPliku;
+                // The entry keeps its own file unless another one is attached.
+                currDoc = lista[indexSelected].DokumentElektr?.tresc;
+                currSHA = lista[indexSelected].Dokument.skrotDokumentuSHA512;
 
                 // The edit-mode settings below override these, so edit mode is what remains.
                 dodajWnioskodawceBT.Text = "Dodaj";

@@ -108,6 +108,7 @@ namespace NotarisEKW.UserControls.Naglowek
         private void anulujZadanie()
         {
             edytowany = -1;
+            currForm.Close();
         }
 
 
