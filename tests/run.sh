@@ -7,8 +7,9 @@ export MONO_IOMAP=all
 # Databases of part 001's tests, on this machine's loopback, started when not running:
 # MariaDB on port 3307 with the database akt31 and the user akt3 that ConnectionHelper names,
 # PostgreSQL on port 5432 with the RejnetDB defaults (user postgres/postgres, database RejNetOffice).
+# MariaDB takes table names without regard to case, as the code writes them in either case.
 if ! mariadb-admin --protocol=tcp -h 127.0.0.1 -P 3307 ping >/dev/null 2>&1; then
-    printf '[mysqld]\nport = 3307\nbind-address = 127.0.0.1\n' > /etc/mysql/mariadb.conf.d/60-akt3.cnf
+    printf '[mysqld]\nport = 3307\nbind-address = 127.0.0.1\nlower_case_table_names = 1\n' > /etc/mysql/mariadb.conf.d/60-akt3.cnf
     service mariadb restart >/dev/null
 fi
 mariadb -u root <<'SQL'

@@ -22,17 +22,23 @@ namespace DevExpress.Xpo
         public SortingDirection Direction { get; }
     }
 
-    public class SortingCollection : List<SortProperty> { }
+    public class SortingCollection : List<SortProperty>
+    {
+        public SortingCollection() { }
+
+        public SortingCollection(params SortProperty[] properties) : base(properties) { }
+    }
 
     /// <summary>
-    /// The objects of T that the criteria selects, in the given order; read on first use.
-    /// A null session means XpoDefault.Session.
+    /// The objects of T that the criteria selects, in the given order; read on first use and
+    /// again after Reload or a new Sorting. Add and Remove change the collection only, not the
+    /// rows. A null session means XpoDefault.Session.
     /// </summary>
     public class XPCollection<T> : IEnumerable<T>
     {
         readonly Session session;
         readonly CriteriaOperator criteria;
-        readonly SortingCollection sorting;
+        SortingCollection sorting;
         List<T> objects;
 
         public XPCollection(Session session) : this(session, null, null) { }
@@ -45,6 +51,29 @@ namespace DevExpress.Xpo
         }
 
         List<T> Objects => objects ?? (objects = session.Select(XPClassInfo.Get(typeof(T)), criteria, sorting, 0, 0).Cast<T>().ToList());
+
+        public Session Session => session;
+
+        public SortingCollection Sorting
+        {
+            get { return sorting; }
+            set { sorting = value; objects = null; }
+        }
+
+        public void Reload()
+        {
+            objects = null;
+        }
+
+        public void Add(T theObject)
+        {
+            Objects.Add(theObject);
+        }
+
+        public bool Remove(T theObject)
+        {
+            return Objects.Remove(theObject);
+        }
 
         public int Count => Objects.Count;
 

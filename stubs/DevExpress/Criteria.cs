@@ -12,7 +12,7 @@ namespace DevExpress.Data.Filtering
     /// <summary>
     /// A condition or an operand. Parse reads: [Member] or Member, ? (the next parameter),
     /// 'text', numbers, #yyyy-MM-dd# dates, true/false/null, the comparisons == = != &lt;&gt; &lt; &lt;=
-    /// &gt; &gt;= like, &amp;&amp;/And, ||/Or, !/Not, parentheses and the functions Len, GetYear and Count.
+    /// &gt; &gt;= like, &amp;&amp;/And, ||/Or, !/Not, parentheses and the functions Len, GetYear, Count and Max.
     /// </summary>
     public abstract class CriteriaOperator
     {
@@ -121,6 +121,7 @@ namespace DevExpress.Data.Filtering
                 case "len" when a.Length == 1: return (c.Postgres ? "LENGTH(" : "CHAR_LENGTH(") + a[0] + ")";
                 case "getyear" when a.Length == 1: return c.Postgres ? "CAST(EXTRACT(YEAR FROM " + a[0] + ") AS INTEGER)" : "YEAR(" + a[0] + ")";
                 case "count" when a.Length == 0: return "COUNT(*)";
+                case "max" when a.Length == 1: return "MAX(" + a[0] + ")";
                 default: throw new NotSupportedException("Criteria function " + name + " with " + a.Length + " operands");
             }
         }

@@ -94,6 +94,15 @@ namespace DevExpress.Xpo
                 return cmd.ExecuteScalar();
         }
 
+        /// <summary>
+        /// Makes the tables of the given classes or their missing columns, as AutoCreateOption allows.
+        /// </summary>
+        public void UpdateSchema(params Type[] types)
+        {
+            foreach (Type t in types)
+                Store.UpdateSchema(XPClassInfo.Get(t));
+        }
+
         public T FindObject<T>(CriteriaOperator criteria)
         {
             return (T)Select(XPClassInfo.Get(typeof(T)), criteria, null, 0, 1).FirstOrDefault();

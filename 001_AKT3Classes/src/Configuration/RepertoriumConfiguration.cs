@@ -11,6 +11,12 @@ namespace AKT3.Classes.Configuration
         public static string User { get; set; } = "akt3";
         public static string Haslo { get; set; } = "YOUR_PASSWORD";
         public static int Port { get; set; } = 3307;
+
+        /// <summary>
+        /// Folder starego edytora aktów z plikami aktów (*.not), z którego czynności trafiają na
+        /// listę do importu; "." - brak starego edytora.
+        /// </summary>
+        public static string OldEdytorPath { get; set; } = ".";
     }
 
     /// <summary>
@@ -25,6 +31,7 @@ namespace AKT3.Classes.Configuration
         {
             public UstawieniaZestawien Zestawienia { get; set; } = new UstawieniaZestawien();
             public UstawieniaKarty KartaTransakcji { get; set; } = new UstawieniaKarty();
+            public UstawieniaPluginow Plugins { get; set; } = new UstawieniaPluginow();
 
             /// <summary>
             /// Ocena ankiety poniżej poziomSredni to ryzyko niskie, od poziomKrytyczny wysokie.
@@ -42,6 +49,28 @@ namespace AKT3.Classes.Configuration
             public string SzablonAnkietaPodsumowanie1Docx { get; set; } = "";
             public string SzablonAnkietaPodsumowanieRtf { get; set; } = "";
             public string FolderPlikowXls { get; set; } = "";
+        }
+
+        public class UstawieniaPluginow
+        {
+            public UstawieniaCC2DocumentAI CC2DocumentAI { get; set; } = new UstawieniaCC2DocumentAI();
+        }
+
+        /// <summary>
+        /// Usługa CC2 (CCApi.CC2Api), która z dokumentów aktów robi czynności do importu (AI).
+        /// </summary>
+        public class UstawieniaCC2DocumentAI
+        {
+            /// <summary>
+            /// Czy lista importu AI pobiera czynności z usługi; bez tego pokazuje tylko zapisane.
+            /// </summary>
+            public bool DodajNaListeImpotrtuCzynnosci { get; set; }
+
+            /// <summary>
+            /// Konto w usłudze, którym loguje się CC2Api.Authenticate.
+            /// </summary>
+            public string Login { get; set; } = "";
+            public string Haslo { get; set; } = "";
         }
 
         public class UstawieniaKarty

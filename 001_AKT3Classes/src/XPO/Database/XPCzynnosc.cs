@@ -18,7 +18,10 @@ namespace AKT3.Classes.XPO.Database
         public long Id_czynnosci { get => fId_czynnosci; set => SetPropertyValue(nameof(Id_czynnosci), ref fId_czynnosci, value); }
 
         private string fNumer_repertorium = "";
-        [Size(28)]
+        /// <summary>
+        /// Numer repertorium; czynność zaimportowana z pliku ma tu ścieżkę pliku i "_id" (do 255 znaków).
+        /// </summary>
+        [Size(255)]
         public string Numer_repertorium { get => fNumer_repertorium; set => SetPropertyValue(nameof(Numer_repertorium), ref fNumer_repertorium, value); }
 
         private int fNumer_aktu;
@@ -39,6 +42,18 @@ namespace AKT3.Classes.XPO.Database
         private string fTresc = "";
         [Size(-1)]
         public string Tresc { get => fTresc; set => SetPropertyValue(nameof(Tresc), ref fTresc, value); }
+
+        private int fStatus;
+        /// <summary>
+        /// BasicData.StatusCzynnosci.Typ; 0 to brak statusu.
+        /// </summary>
+        public int Status { get => fStatus; set => SetPropertyValue(nameof(Status), ref fStatus, value); }
+
+        private DateTime fZnacznikCzasu;
+        public DateTime ZnacznikCzasu { get => fZnacznikCzasu; set => SetPropertyValue(nameof(ZnacznikCzasu), ref fZnacznikCzasu, value); }
+
+        private long fId_uslugodawcy;
+        public long Id_uslugodawcy { get => fId_uslugodawcy; set => SetPropertyValue(nameof(Id_uslugodawcy), ref fId_uslugodawcy, value); }
 
         /// <summary>
         /// Czynność o numerze repertorium, np. "A 1234/2025"; null, gdy jej nie ma.

@@ -76,6 +76,16 @@ namespace AKT3.Classes.XPO.Database
         public string Rodzaj_dokumentu_tozsamosci { get => fRodzaj_dokumentu_tozsamosci; set => SetPropertyValue(nameof(Rodzaj_dokumentu_tozsamosci), ref fRodzaj_dokumentu_tozsamosci, value); }
         [Size(-1)]
         public string Opis { get => fOpis; set => SetPropertyValue(nameof(Opis), ref fOpis, value); }
+
+        private long fId_klienta;
+        private string fTyp, fDodatkoweInformacje, fWalidacja;
+        public long Id_klienta { get => fId_klienta; set => SetPropertyValue(nameof(Id_klienta), ref fId_klienta, value); }
+        [Size(2)]
+        public string Typ { get => fTyp; set => SetPropertyValue(nameof(Typ), ref fTyp, value); }
+        [Size(-1)]
+        public string DodatkoweInformacje { get => fDodatkoweInformacje; set => SetPropertyValue(nameof(DodatkoweInformacje), ref fDodatkoweInformacje, value); }
+        [Size(10)]
+        public string Walidacja { get => fWalidacja; set => SetPropertyValue(nameof(Walidacja), ref fWalidacja, value); }
     }
 
     [Persistent("kodus")]
@@ -146,6 +156,71 @@ namespace AKT3.Classes.XPO.Database
         public string GiifTytul { get => fGiifTytul; set => SetPropertyValue(nameof(GiifTytul), ref fGiifTytul, value); }
         [Size(4)]
         public string GiifDyspozycja { get => fGiifDyspozycja; set => SetPropertyValue(nameof(GiifDyspozycja), ref fGiifDyspozycja, value); }
+
+        // Pozostałe pola opłaty, jak je ma DataBase.Oplata (te same nazwy).
+        private int fLp, fRokKoncowy, fPole10, fPole11, fVatRodzaj, fPole29, fPole30;
+        private double fNiepobrano, fSuma, fCywilnyVatProcent, fCywilnyDoZaplaty, fTaksaDoZaplaty, fSadowaDoZaplaty, fSkarbowaDoZaplaty,
+            fTaksaDoZaplatyZUpustem, fVatProcent, fVatDoZaplaty, fUpust;
+        private string fBylaSuma, fBylaTaksa, fZwolnionyZCC, fBylVAT, fByliStronaNietutejsza, fBylSkarbowa, fNumerKW;
+        private long fFormaPlatnosciCardNo, fFormaPlatnosci, fFormaPlatnosciTxt, fFPCardLastDigits, fRodzajRozliczenia, fIdRozliczenia;
+        private TypNumeruKWEnum fTypNumeruKW;
+        private TypGiifRyzykoEnum fTypGiifRyzyko;
+        public int Lp { get => fLp; set => SetPropertyValue(nameof(Lp), ref fLp, value); }
+        public double Niepobrano { get => fNiepobrano; set => SetPropertyValue(nameof(Niepobrano), ref fNiepobrano, value); }
+        public int RokKoncowy { get => fRokKoncowy; set => SetPropertyValue(nameof(RokKoncowy), ref fRokKoncowy, value); }
+        public double Suma { get => fSuma; set => SetPropertyValue(nameof(Suma), ref fSuma, value); }
+        public double CywilnyVatProcent { get => fCywilnyVatProcent; set => SetPropertyValue(nameof(CywilnyVatProcent), ref fCywilnyVatProcent, value); }
+        public double CywilnyDoZaplaty { get => fCywilnyDoZaplaty; set => SetPropertyValue(nameof(CywilnyDoZaplaty), ref fCywilnyDoZaplaty, value); }
+        public double TaksaDoZaplaty { get => fTaksaDoZaplaty; set => SetPropertyValue(nameof(TaksaDoZaplaty), ref fTaksaDoZaplaty, value); }
+        public double SadowaDoZaplaty { get => fSadowaDoZaplaty; set => SetPropertyValue(nameof(SadowaDoZaplaty), ref fSadowaDoZaplaty, value); }
+        public double SkarbowaDoZaplaty { get => fSkarbowaDoZaplaty; set => SetPropertyValue(nameof(SkarbowaDoZaplaty), ref fSkarbowaDoZaplaty, value); }
+        public int Pole10 { get => fPole10; set => SetPropertyValue(nameof(Pole10), ref fPole10, value); }
+        public int Pole11 { get => fPole11; set => SetPropertyValue(nameof(Pole11), ref fPole11, value); }
+        public double TaksaDoZaplatyZUpustem { get => fTaksaDoZaplatyZUpustem; set => SetPropertyValue(nameof(TaksaDoZaplatyZUpustem), ref fTaksaDoZaplatyZUpustem, value); }
+        public int VatRodzaj { get => fVatRodzaj; set => SetPropertyValue(nameof(VatRodzaj), ref fVatRodzaj, value); }
+        public double VatProcent { get => fVatProcent; set => SetPropertyValue(nameof(VatProcent), ref fVatProcent, value); }
+        public double VatDoZaplaty { get => fVatDoZaplaty; set => SetPropertyValue(nameof(VatDoZaplaty), ref fVatDoZaplaty, value); }
+        public double Upust { get => fUpust; set => SetPropertyValue(nameof(Upust), ref fUpust, value); }
+        [Size(1)]
+        public string BylaSuma { get => fBylaSuma; set => SetPropertyValue(nameof(BylaSuma), ref fBylaSuma, value); }
+        [Size(1)]
+        public string BylaTaksa { get => fBylaTaksa; set => SetPropertyValue(nameof(BylaTaksa), ref fBylaTaksa, value); }
+        [Size(1)]
+        public string ZwolnionyZCC { get => fZwolnionyZCC; set => SetPropertyValue(nameof(ZwolnionyZCC), ref fZwolnionyZCC, value); }
+        [Size(1)]
+        public string BylVAT { get => fBylVAT; set => SetPropertyValue(nameof(BylVAT), ref fBylVAT, value); }
+        [Size(1)]
+        public string ByliStronaNietutejsza { get => fByliStronaNietutejsza; set => SetPropertyValue(nameof(ByliStronaNietutejsza), ref fByliStronaNietutejsza, value); }
+        [Size(1)]
+        public string BylSkarbowa { get => fBylSkarbowa; set => SetPropertyValue(nameof(BylSkarbowa), ref fBylSkarbowa, value); }
+        public long FormaPlatnosciCardNo { get => fFormaPlatnosciCardNo; set => SetPropertyValue(nameof(FormaPlatnosciCardNo), ref fFormaPlatnosciCardNo, value); }
+        public long FormaPlatnosci { get => fFormaPlatnosci; set => SetPropertyValue(nameof(FormaPlatnosci), ref fFormaPlatnosci, value); }
+        public long FormaPlatnosciTxt { get => fFormaPlatnosciTxt; set => SetPropertyValue(nameof(FormaPlatnosciTxt), ref fFormaPlatnosciTxt, value); }
+        public long FPCardLastDigits { get => fFPCardLastDigits; set => SetPropertyValue(nameof(FPCardLastDigits), ref fFPCardLastDigits, value); }
+        public long RodzajRozliczenia { get => fRodzajRozliczenia; set => SetPropertyValue(nameof(RodzajRozliczenia), ref fRodzajRozliczenia, value); }
+        public long IdRozliczenia { get => fIdRozliczenia; set => SetPropertyValue(nameof(IdRozliczenia), ref fIdRozliczenia, value); }
+        public int Pole29 { get => fPole29; set => SetPropertyValue(nameof(Pole29), ref fPole29, value); }
+        public int Pole30 { get => fPole30; set => SetPropertyValue(nameof(Pole30), ref fPole30, value); }
+        public TypNumeruKWEnum TypNumeruKW { get => fTypNumeruKW; set => SetPropertyValue(nameof(TypNumeruKW), ref fTypNumeruKW, value); }
+        [Size(20)]
+        public string NumerKW { get => fNumerKW; set => SetPropertyValue(nameof(NumerKW), ref fNumerKW, value); }
+        public TypGiifRyzykoEnum TypGiifRyzyko { get => fTypGiifRyzyko; set => SetPropertyValue(nameof(TypGiifRyzyko), ref fTypGiifRyzyko, value); }
+    }
+
+    /// <summary>
+    /// Czy opłata podaje numer księgi wieczystej (Nie: brak numeru).
+    /// </summary>
+    public enum TypNumeruKWEnum
+    {
+        Nie
+    }
+
+    /// <summary>
+    /// Ryzyko GIIF przypisane opłacie (Nie: brak).
+    /// </summary>
+    public enum TypGiifRyzykoEnum
+    {
+        Nie
     }
 
     [Persistent("osoba_giif")]
@@ -154,10 +229,20 @@ namespace AKT3.Classes.XPO.Database
         public XPOsoba_giif(Session session) : base(session) { }
     }
 
+    /// <summary>
+    /// Ostatnie nadane id czynności i data ostatniego wpisu do repertorium (DataBase.OstatnieId);
+    /// jeden wiersz.
+    /// </summary>
     [Persistent("ostatnie_id")]
     public class XPOstatnie_id : XPObject, XpoSqlI
     {
         public XPOstatnie_id(Session session) : base(session) { }
+
+        private long fIdCzynnosci;
+        private DateTime fDataRepertorium;
+        public long IdCzynnosci { get => fIdCzynnosci; set => SetPropertyValue(nameof(IdCzynnosci), ref fIdCzynnosci, value); }
+        [DbType("DATE")]
+        public DateTime DataRepertorium { get => fDataRepertorium; set => SetPropertyValue(nameof(DataRepertorium), ref fDataRepertorium, value); }
     }
 
     [Persistent("p_xtb_klient")]
@@ -208,10 +293,46 @@ namespace AKT3.Classes.XPO.Database
         public XPPowiazanie_czynnosc_poprawka(Session session) : base(session) { }
     }
 
+    /// <summary>
+    /// Rodzaj (kategoria statystyczna) czynności; jeden na czynność jest nadrzędny.
+    /// </summary>
     [Persistent("powiazanie_czynnosc_rodzaj")]
     public class XPPowiazanie_czynnosc_rodzaj : XPObject, XpoSqlI
     {
         public XPPowiazanie_czynnosc_rodzaj(Session session) : base(session) { }
+
+        private long fId_czynnosci, fId_rodzaju;
+        private bool fCzyNadrzedny;
+        [Indexed(Name = "iId_czynnosci_powiazanie_czynnosc_rodzaj")]
+        public long Id_czynnosci { get => fId_czynnosci; set => SetPropertyValue(nameof(Id_czynnosci), ref fId_czynnosci, value); }
+        public long Id_rodzaju { get => fId_rodzaju; set => SetPropertyValue(nameof(Id_rodzaju), ref fId_rodzaju, value); }
+        public bool CzyNadrzedny { get => fCzyNadrzedny; set => SetPropertyValue(nameof(CzyNadrzedny), ref fCzyNadrzedny, value); }
+    }
+
+    /// <summary>
+    /// Czynność i jej wypis (id_wypisu to id czynności wypisu); import czyści oba kierunki.
+    /// </summary>
+    [Persistent("Powiazanie_czynnosc_wypis")]
+    public class XPPowiazanie_czynnosc_wypis : XPObject, XpoSqlI
+    {
+        public XPPowiazanie_czynnosc_wypis(Session session) : base(session) { }
+
+        private long fId_czynnosci, fId_wypisu;
+        public long Id_czynnosci { get => fId_czynnosci; set => SetPropertyValue(nameof(Id_czynnosci), ref fId_czynnosci, value); }
+        public long Id_wypisu { get => fId_wypisu; set => SetPropertyValue(nameof(Id_wypisu), ref fId_wypisu, value); }
+    }
+
+    /// <summary>
+    /// Czynność i klient z kartoteki klientów (id_klienta).
+    /// </summary>
+    [Persistent("Powiazanie_czynnosc_klient")]
+    public class XPPowiazanie_czynnosc_klient : XPObject, XpoSqlI
+    {
+        public XPPowiazanie_czynnosc_klient(Session session) : base(session) { }
+
+        private long fId_czynnosci, fId_klienta;
+        public long Id_czynnosci { get => fId_czynnosci; set => SetPropertyValue(nameof(Id_czynnosci), ref fId_czynnosci, value); }
+        public long Id_klienta { get => fId_klienta; set => SetPropertyValue(nameof(Id_klienta), ref fId_klienta, value); }
     }
 
     [Persistent("czynnoscwypis")]
@@ -226,10 +347,16 @@ namespace AKT3.Classes.XPO.Database
         public XPPrzelew(Session session) : base(session) { }
     }
 
+    /// <summary>
+    /// Rodzaj czynności z listy dostępnych (BasicData.ListaDostepnychRodzajow); kluczem Oid.
+    /// </summary>
     [Persistent("rodzaj")]
     public class XPRodzaj : XPObject, XpoSqlI
     {
         public XPRodzaj(Session session) : base(session) { }
+
+        private string fNazwa;
+        public string Nazwa { get => fNazwa; set => SetPropertyValue(nameof(Nazwa), ref fNazwa, value); }
     }
 
     [Persistent("rodzaj_klienta")]
