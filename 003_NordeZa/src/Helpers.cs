@@ -70,6 +70,69 @@ namespace NordeZa
         }
 
         /// <summary>
+        /// A register named in a request: a land-register number, a position in the journal (see
+        /// GetKWNString), or the number of a request of this application ("Żądanie nr. 2").
+        /// </summary>
+        public static string GetKsiegaString(object ksiega)
+        {
+            if (ksiega is int)
+                return "Żądanie nr. " + ksiega;
+            if (ksiega is PozycjaDzKWTyp)
+                return GetKWNString((PozycjaDzKWTyp)ksiega);
+            return GetKWNString(ksiega as NumerKWTyp);
+        }
+
+        /// <summary>
+        /// The locations one per part, e.g. "małopolskie, Kraków, Kraków; mazowieckie, Warszawa,
+        /// Warszawa, Mokotów"; null gives "".
+        /// </summary>
+        public static string GetPolozenieString(PolozenieTyp[] polozenia)
+        {
+            return string.Join("; ", (polozenia ?? new PolozenieTyp[0]).Select(p =>
+                string.Join(", ", new[] { p.wojewodztwo, p.powiat, p.gmina, p.miejscowosc, p.dzielnica }.Where(x => !string.IsNullOrEmpty(x)))));
+        }
+
+        /// <summary>
+        /// The plots by their identifiers and numbers, e.g. "126101_1.0001.123 / 12/3, 14"; null
+        /// gives "".
+        /// </summary>
+        public static string GetDzialkiString(IdentyfikatorDzialkiTyp[] dzialki)
+        {
+            return string.Join(", ", (dzialki ?? new IdentyfikatorDzialkiTyp[0]).Where(d => d != null && d.Items != null)
+                .Select(d => string.Join(" / ", d.Items.OfType<string>().Where(x => x.Length > 0))));
+        }
+
+        /// <summary>
+        /// A person or body in one line: a natural person by names and PESEL, the others by name,
+        /// seat and REGON (a body also by its KRS); empty parts are left out.
+        /// </summary>
+        public static string GetOsobaString(object osoba)
+        {
+            string[] czesci = new string[0];
+            if (osoba is OsobaFizycznaTyp)
+            {
+                OsobaFizycznaTyp o = (OsobaFizycznaTyp)osoba;
+                czesci = new[] { o.imie1, o.imie2, o.nazwisko1, o.nazwisko2, o.pesel };
+            }
+            if (osoba is OsPrawnaJednoOrganizacyjnaTyp)
+            {
+                OsPrawnaJednoOrganizacyjnaTyp o = (OsPrawnaJednoOrganizacyjnaTyp)osoba;
+                czesci = new[] { o.nazwa, o.siedziba, o.regon, o.krs };
+            }
+            if (osoba is SkarbPanstwaTyp)
+            {
+                SkarbPanstwaTyp o = (SkarbPanstwaTyp)osoba;
+                czesci = new[] { o.nazwa, o.rolaInstytucji, o.siedziba, o.regon };
+            }
+            if (osoba is JednostkaSamorzTerytTyp)
+            {
+                JednostkaSamorzTerytTyp o = (JednostkaSamorzTerytTyp)osoba;
+                czesci = new[] { o.nazwa, o.siedziba, o.regon };
+            }
+            return string.Join(" ", czesci.Where(x => !string.IsNullOrEmpty(x)));
+        }
+
+        /// <summary>
         /// Shows the message beside the control, or clears it when the message is empty. The error
         /// provider is kept in the form's components, created there on first use.
         /// </summary>

@@ -1378,6 +1378,35 @@ using System;
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.gov.pl/ekw/epw/2015/01")]
     public partial class DaneWierzycielaTyp {
+        
+        private object itemField;
+        
+        private int lpField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("jednostkaSamorzaduTerytorialnego", typeof(JednostkaSamorzTerytDaneWierzycielaTyp), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("osobaFizyczna", typeof(OsobaFizycznaDaneWierzycielaTyp), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("osobaPrawnaJednostkaOrganizacyjna", typeof(OsPrawnaJednoOrganizacyjnaDaneWierzycielaTyp), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("skarbPanstwa", typeof(SkarbPanstwaDaneWierzycielaTyp), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public object Item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int lp {
+            get {
+                return this.lpField;
+            }
+            set {
+                this.lpField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -1387,6 +1416,35 @@ using System;
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.gov.pl/ekw/epw/2015/01")]
     public partial class DaneOsobowePodmiotuUprawnionegoTyp {
+        
+        private object itemField;
+        
+        private int lpField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("jednostkaSamorzaduTerytorialnego", typeof(JednostkaSamorzTerytTyp), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("osobaFizyczna", typeof(OsobaFizycznaTyp), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("osobaPrawnaJednostkaOrganizacyjna", typeof(OsPrawnaJednoOrganizacyjnaTyp), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("skarbPanstwa", typeof(SkarbPanstwaTyp), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public object Item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int lp {
+            get {
+                return this.lpField;
+            }
+            set {
+                this.lpField = value;
+            }
+        }
     }
     
     /// <remarks/>

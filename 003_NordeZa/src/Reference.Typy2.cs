@@ -1725,7 +1725,48 @@ using System;
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.gov.pl/ekw/epw/2015/01")]
     public partial class NotZadanieRodzaj6Podtyp1ZawartoscTrescTyp {
         
+        private object itemField;
+        
+        private string dzialField;
+        
+        private string trescZadaniaField;
+        
         private int lpField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("numerKW", typeof(NumerKWTyp), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("numerZadania", typeof(int), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("pozycjaDzKW", typeof(PozycjaDzKWTyp), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public object Item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string dzial {
+            get {
+                return this.dzialField;
+            }
+            set {
+                this.dzialField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string trescZadania {
+            get {
+                return this.trescZadaniaField;
+            }
+            set {
+                this.trescZadaniaField = value;
+            }
+        }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
@@ -2173,6 +2214,19 @@ using System;
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.gov.pl/ekw/epw/2015/01")]
     public partial class DzialIVTypProsty {
+        
+        private string trescZadaniaField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string trescZadania {
+            get {
+                return this.trescZadaniaField;
+            }
+            set {
+                this.trescZadaniaField = value;
+            }
+        }
     }
     
     /// <remarks/>

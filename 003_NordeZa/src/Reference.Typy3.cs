@@ -366,6 +366,84 @@ using System;
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.gov.pl/ekw/epw/2015/01")]
     public partial class PolozenieTyp {
+        
+        private string wojewodztwoField;
+        
+        private string powiatField;
+        
+        private string gminaField;
+        
+        private string miejscowoscField;
+        
+        private string dzielnicaField;
+        
+        private int lpField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string wojewodztwo {
+            get {
+                return this.wojewodztwoField;
+            }
+            set {
+                this.wojewodztwoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string powiat {
+            get {
+                return this.powiatField;
+            }
+            set {
+                this.powiatField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string gmina {
+            get {
+                return this.gminaField;
+            }
+            set {
+                this.gminaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string miejscowosc {
+            get {
+                return this.miejscowoscField;
+            }
+            set {
+                this.miejscowoscField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string dzielnica {
+            get {
+                return this.dzielnicaField;
+            }
+            set {
+                this.dzielnicaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int lp {
+            get {
+                return this.lpField;
+            }
+            set {
+                this.lpField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -376,7 +454,46 @@ using System;
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.gov.pl/ekw/epw/2015/01")]
     public partial class PolozenieDzialkiTyp {
         
+        private IdentyfikatorDzialkiTyp identyfikatorDzialkiField;
+        
+        private string sposobKorzystaniaField;
+        
+        private PolozenieTyp[] polozeniaField;
+        
         private int lpField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public IdentyfikatorDzialkiTyp identyfikatorDzialki {
+            get {
+                return this.identyfikatorDzialkiField;
+            }
+            set {
+                this.identyfikatorDzialkiField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string sposobKorzystania {
+            get {
+                return this.sposobKorzystaniaField;
+            }
+            set {
+                this.sposobKorzystaniaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("polozenia", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public PolozenieTyp[] polozenia {
+            get {
+                return this.polozeniaField;
+            }
+            set {
+                this.polozeniaField = value;
+            }
+        }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
@@ -925,6 +1042,149 @@ using System;
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.gov.pl/ekw/epw/2015/01")]
     public partial class PolozenieLokaluTypNieruchomosc {
+        
+        private string identyfikatorLokaluField;
+        
+        private string przeznaczenieLokaluField;
+        
+        private string ulicaField;
+        
+        private string numerBudynkuField;
+        
+        private string numerLokaluField;
+        
+        private int kondygnacjaField;
+        
+        private decimal powierzchniaUzytkowaField;
+        
+        private OpisIzbTyp[] opisIzbField;
+        
+        private OpisPomieszczenTyp[] opisPomieszczenField;
+        
+        private UsytuowanieNieruchomosciTyp[] usytuowanieBudynkuField;
+        
+        private PolozenieTyp[] polozeniaField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string identyfikatorLokalu {
+            get {
+                return this.identyfikatorLokaluField;
+            }
+            set {
+                this.identyfikatorLokaluField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string przeznaczenieLokalu {
+            get {
+                return this.przeznaczenieLokaluField;
+            }
+            set {
+                this.przeznaczenieLokaluField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string ulica {
+            get {
+                return this.ulicaField;
+            }
+            set {
+                this.ulicaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string numerBudynku {
+            get {
+                return this.numerBudynkuField;
+            }
+            set {
+                this.numerBudynkuField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string numerLokalu {
+            get {
+                return this.numerLokaluField;
+            }
+            set {
+                this.numerLokaluField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int kondygnacja {
+            get {
+                return this.kondygnacjaField;
+            }
+            set {
+                this.kondygnacjaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal powierzchniaUzytkowa {
+            get {
+                return this.powierzchniaUzytkowaField;
+            }
+            set {
+                this.powierzchniaUzytkowaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("opisIzb", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public OpisIzbTyp[] opisIzb {
+            get {
+                return this.opisIzbField;
+            }
+            set {
+                this.opisIzbField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("opisPomieszczen", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public OpisPomieszczenTyp[] opisPomieszczen {
+            get {
+                return this.opisPomieszczenField;
+            }
+            set {
+                this.opisPomieszczenField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("usytuowanieBudynku", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public UsytuowanieNieruchomosciTyp[] usytuowanieBudynku {
+            get {
+                return this.usytuowanieBudynkuField;
+            }
+            set {
+                this.usytuowanieBudynkuField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("polozenia", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public PolozenieTyp[] polozenia {
+            get {
+                return this.polozeniaField;
+            }
+            set {
+                this.polozeniaField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -973,6 +1233,54 @@ using System;
             }
             set {
                 this.pomIloscSpecifiedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int lp {
+            get {
+                return this.lpField;
+            }
+            set {
+                this.lpField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.gov.pl/ekw/epw/2015/01")]
+    public partial class OpisIzbTyp {
+        
+        private string rodzajIzbyField;
+        
+        private int liczbaIzbField;
+        
+        private int lpField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string rodzajIzby {
+            get {
+                return this.rodzajIzbyField;
+            }
+            set {
+                this.rodzajIzbyField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int liczbaIzb {
+            get {
+                return this.liczbaIzbField;
+            }
+            set {
+                this.liczbaIzbField = value;
             }
         }
         

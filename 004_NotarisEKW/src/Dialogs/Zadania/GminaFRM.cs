@@ -62,7 +62,7 @@ namespace NotarisEKW.Dialogs.Zadania
                     this.udzialUC1.UstawDane(dos.udzial);
                     this.Tryb = 1;
                 }
-                if (osoba is JednostkaSamorzTerytTyp)
+                if (osoba.GetType() == typeof(JednostkaSamorzTerytTyp))
                 {
                     JednostkaSamorzTerytTyp dos = (JednostkaSamorzTerytTyp)osoba;
                     this.gminaUC1.UstawDane(dos);

@@ -76,7 +76,7 @@ namespace NotarisEKW.Dialogs.Zadania
                     udzialUC1.UstawDane(od.udzial);
                     Tryb = 1;
                 }
-                if (osoba is OsPrawnaJednoOrganizacyjnaTyp)
+                if (osoba.GetType() == typeof(OsPrawnaJednoOrganizacyjnaTyp))
                 {
                     OsPrawnaJednoOrganizacyjnaTyp od = (OsPrawnaJednoOrganizacyjnaTyp)osoba;
                     osobaPrawnaUC1.UstawDane(od);

@@ -134,7 +134,7 @@ namespace NotarisEKW.Dialogs.Zadania
 
 
 
-                Tryb = 0;
+                Tryb = 4;
             }
 
         }

@@ -167,6 +167,7 @@ namespace NotarisEKW.Dialogs.Zadania
 
             ksiegaCB.DisplayMember = "Opis";
             ksiegaCB.ValueMember = "Kod";
+            ksiegaCB.Items.Clear();
             foreach (var item in ((List<WKWSlownikItem>)listaKW))
             {
                 ksiegaCB.Items.Add(item);
@@ -412,7 +413,7 @@ namespace NotarisEKW.Dialogs.Zadania
 
                     // The checkbox is only ever ticked here, never cleared, so it keeps any
                     // earlier state when the request has no I-SP entries.
-                    if(zad.Items.Count() > 0)
+                    if(DajDzialSpZTablicy(zad.Items).Count() > 0)
                         dzialISPCB.Checked = true;
                     wpisISPUC1.Value = DajDzialSpZTablicy(zad.Items);
 

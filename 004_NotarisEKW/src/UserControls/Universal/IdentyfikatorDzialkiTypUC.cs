@@ -32,7 +32,7 @@ namespace NotarisEKW.UserControls.Universal
             }
             set
             {
-                identyfikatorTB.Text = Helpers.GetItem<string, ItemsChoiceType2>(value.Items, value.ItemsElementName, ItemsChoiceType2.IdentyfikatorDzialkiPole);
+                identyfikatorTB.Text = Helpers.GetItem<string, ItemsChoiceType2>(value.Items, value.ItemsElementName, ItemsChoiceType2.IdentyfikatorDzialkiPole) ?? "";
                 numerTB.Text = Helpers.GetItem<string, ItemsChoiceType2>(value.Items, value.ItemsElementName, ItemsChoiceType2.NumerDzialki);
 
                 ValidateChildren();

@@ -113,10 +113,9 @@ namespace NotarisEKW.UserControls.Zadania
                     {
                         DialogControlOkCencel<ListaTresciZadanUC> d = new DialogControlOkCencel<ListaTresciZadanUC>();
 
-                        // The dialog gets a copy of the array, so Cancel leaves the stored array
-                        // as it was. Clone keeps the stored array's element type, so the cast
-                        // yields null if Items is a plain object[].
-                        d.ValueCtrl.Value = lista[id].Value.Items.Clone() as DzialIVTyp[];
+                        // The dialog gets a new array of the entries, so Cancel leaves the stored
+                        // array as it was.
+                        d.ValueCtrl.Value = o2;
                         if (d.ShowDialog() == DialogResult.OK)
                         {
                             lista[id].Value.Items = d.ValueCtrl.Value;
@@ -131,7 +130,7 @@ namespace NotarisEKW.UserControls.Zadania
                     {
                         DialogControlOkCencel<TrescZadaniaTypeListDzialIVTypProstyUC> d = new DialogControlOkCencel<TrescZadaniaTypeListDzialIVTypProstyUC>();
 
-                        d.ValueCtrl.Value = lista[id].Value.Items.Clone() as DzialIVTypProsty[];
+                        d.ValueCtrl.Value = o3;
                         if (d.ShowDialog() == DialogResult.OK)
                         {
                             lista[id].Value.Items = d.ValueCtrl.Value;
@@ -163,7 +162,7 @@ namespace NotarisEKW.UserControls.Zadania
                     {
                         DialogControlOkCencel<ListaPodmiotowUC> d = new DialogControlOkCencel<ListaPodmiotowUC>();
 
-                        d.ValueCtrl.Value = lista[id].Value.Items.Clone() as DaneWierzycielaTyp[];
+                        d.ValueCtrl.Value = o5;
                         if (d.ShowDialog() == DialogResult.OK)
                         {
                             lista[id].Value.Items = d.ValueCtrl.Value;

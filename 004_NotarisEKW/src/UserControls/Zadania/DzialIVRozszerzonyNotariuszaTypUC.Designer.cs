@@ -104,7 +104,7 @@ namespace NotarisEKW.UserControls.Zadania
             this.listaPodmiotowUC1.Name = "listaPodmiotowUC1";
             this.listaPodmiotowUC1.Size = new System.Drawing.Size(473, 701);
             this.listaPodmiotowUC1.TabIndex = 0;
-            this.listaPodmiotowUC1.Tryb = 0;
+            this.listaPodmiotowUC1.Tryb = 2;
             this.listaPodmiotowUC1.Value = new DaneWierzycielaTyp[0];
             this.listaPodmiotowUC1.Value1 = new DaneOsobowePodmiotuUprawnionegoTyp[0];
             // 

@@ -67,6 +67,7 @@ namespace NotarisEKW.UserControls.Zadania.Common
 
         private void loadCB()
         {
+            wkwCB.Items.Clear();
             foreach (WKWSlownikItem item in listaKW)
             {
                 wkwCB.Items.Add(item);
@@ -115,6 +116,7 @@ namespace NotarisEKW.UserControls.Zadania.Common
             // non-numeric text, so call Sprawdz first.
             if (wkwCB.SelectedIndex >= 0)
             {
+                numerDzKW = numerDzKW ?? new PozycjaDzKWTyp();
                 numerDzKW.kodWKW = listaKW[wkwCB.SelectedIndex].Kod;
                 numerDzKW.numer = Int32.Parse(numerTB.Text);
                 numerDzKW.rok = Int32.Parse(rokTB.Text);
