@@ -160,8 +160,8 @@ namespace Tests
     /// <summary>
     /// Does in the modal windows that the code under test opens what a user would, in the order
     /// given: each Gdy names the window's type and the user's action. Message boxes are noted in
-    /// Komunikaty and closed; a window no action waits for is closed after 5 s and noted in
-    /// Nieobsluzone, as is an action that failed, so that no test hangs.
+    /// Komunikaty and closed, or answered with Odpowiedz; a window no action waits for is closed
+    /// after 5 s and noted in Nieobsluzone, as is an action that failed, so that no test hangs.
     /// </summary>
     public sealed class Dialogi : IDisposable
     {
@@ -172,6 +172,10 @@ namespace Tests
         public List<string> Komunikaty { get; } = new List<string>();
         public List<string> Nieobsluzone { get; } = new List<string>();
         public int Oczekujace => akcje.Count;
+        /// <summary>
+        /// The answer given to message boxes (Yes to a confirmation, say); None closes them.
+        /// </summary>
+        public DialogResult Odpowiedz { get; set; }
 
         public Dialogi()
         {
@@ -183,7 +187,10 @@ namespace Tests
                 if (f.GetType().DeclaringType == typeof(MessageBox))
                 {
                     Komunikaty.Add((string)f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(f) ?? f.Text);
-                    f.Close();
+                    if (Odpowiedz == DialogResult.None)
+                        f.Close();
+                    else
+                        f.DialogResult = Odpowiedz;
                 }
                 else if (akcje.Count > 0 && akcje.Peek()(f))
                 {

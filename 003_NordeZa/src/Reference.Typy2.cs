@@ -1414,6 +1414,89 @@ using System;
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.gov.pl/ekw/epw/2015/01")]
     public partial class NotZadanieRodzaj2Typ {
+        
+        private NieruchomoscOdlaczanaTyp[] nieruchomosciOdlaczaneField;
+        
+        private object[] itemsField;
+        
+        private object[] items1Field;
+        
+        private object[] items2Field;
+        
+        private object[] items3Field;
+        
+        private object[] items4Field;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("nieruchomoscOdlaczana", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public NieruchomoscOdlaczanaTyp[] nieruchomosciOdlaczane {
+            get {
+                return this.nieruchomosciOdlaczaneField;
+            }
+            set {
+                this.nieruchomosciOdlaczaneField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("dzialIO", typeof(DzialIOTyp), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("dzialIOPosiada", typeof(bool), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public object[] Items {
+            get {
+                return this.itemsField;
+            }
+            set {
+                this.itemsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("dzialISp", typeof(DzialISpTyp), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("dzialISpPosiada", typeof(bool), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public object[] Items1 {
+            get {
+                return this.items1Field;
+            }
+            set {
+                this.items1Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("dzialII", typeof(DzialIITyp), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("dzialIIPosiada", typeof(bool), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public object[] Items2 {
+            get {
+                return this.items2Field;
+            }
+            set {
+                this.items2Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("dzialIII", typeof(DzialIIITyp), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("dzialIIIPosiada", typeof(bool), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public object[] Items3 {
+            get {
+                return this.items3Field;
+            }
+            set {
+                this.items3Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("dzialIV", typeof(DzialIVRozszerzonyNotariuszaTyp), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("dzialIVPosiada", typeof(bool), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public object[] Items4 {
+            get {
+                return this.items4Field;
+            }
+            set {
+                this.items4Field = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -1423,6 +1506,104 @@ using System;
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.gov.pl/ekw/epw/2015/01")]
     public partial class NotZadanieRodzaj3Typ {
+        
+        private object itemField;
+        
+        private NieruchomoscOdlaczanaTyp[] nieruchomosciOdlaczaneField;
+        
+        private object[] itemsField;
+        
+        private object[] items1Field;
+        
+        private object[] items2Field;
+        
+        private object[] items3Field;
+        
+        private object[] items4Field;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("numerKW", typeof(NumerKWTyp), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("numerZadania", typeof(int), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("pozycjaDzKW", typeof(PozycjaDzKWTyp), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public object Item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("nieruchomoscOdlaczana", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public NieruchomoscOdlaczanaTyp[] nieruchomosciOdlaczane {
+            get {
+                return this.nieruchomosciOdlaczaneField;
+            }
+            set {
+                this.nieruchomosciOdlaczaneField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("dzialIO", typeof(DzialIOTyp), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("dzialIOPosiada", typeof(bool), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public object[] Items {
+            get {
+                return this.itemsField;
+            }
+            set {
+                this.itemsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("dzialISp", typeof(DzialISpTyp), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("dzialISpPosiada", typeof(bool), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public object[] Items1 {
+            get {
+                return this.items1Field;
+            }
+            set {
+                this.items1Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("dzialII", typeof(DzialIITyp), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("dzialIIPosiada", typeof(bool), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public object[] Items2 {
+            get {
+                return this.items2Field;
+            }
+            set {
+                this.items2Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("dzialIII", typeof(DzialIIITyp), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("dzialIIIPosiada", typeof(bool), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public object[] Items3 {
+            get {
+                return this.items3Field;
+            }
+            set {
+                this.items3Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("dzialIV", typeof(DzialIVRodzajWpisuNotariuszaTyp), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("dzialIVPosiada", typeof(bool), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public object[] Items4 {
+            get {
+                return this.items4Field;
+            }
+            set {
+                this.items4Field = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -1574,6 +1755,72 @@ using System;
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.gov.pl/ekw/epw/2015/01")]
     public partial class NotZadanieRodzaj5Podtyp1Typ {
+        
+        private object itemField;
+        
+        private string trescZadania_ISPField;
+        
+        private bool dzialISpModyfikowanyField;
+        
+        private string trescZadania_IIField;
+        
+        private bool dzialIIModyfikowanyField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("numerKW", typeof(NumerKWTypPodstawowy), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("pozycjaDzKW", typeof(PozycjaDzKWTyp), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public object Item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string trescZadania_ISP {
+            get {
+                return this.trescZadania_ISPField;
+            }
+            set {
+                this.trescZadania_ISPField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool dzialISpModyfikowany {
+            get {
+                return this.dzialISpModyfikowanyField;
+            }
+            set {
+                this.dzialISpModyfikowanyField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string trescZadania_II {
+            get {
+                return this.trescZadania_IIField;
+            }
+            set {
+                this.trescZadania_IIField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool dzialIIModyfikowany {
+            get {
+                return this.dzialIIModyfikowanyField;
+            }
+            set {
+                this.dzialIIModyfikowanyField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -1583,6 +1830,72 @@ using System;
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.gov.pl/ekw/epw/2015/01")]
     public partial class NotZadanieRodzaj5Podtyp2Typ {
+        
+        private object itemField;
+        
+        private string trescZadania_ISPField;
+        
+        private bool dzialISpModyfikowanyField;
+        
+        private string trescZadania_IIField;
+        
+        private bool dzialIIModyfikowanyField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("numerKW", typeof(NumerKWTypPodstawowy), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("pozycjaDzKW", typeof(PozycjaDzKWTyp), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public object Item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string trescZadania_ISP {
+            get {
+                return this.trescZadania_ISPField;
+            }
+            set {
+                this.trescZadania_ISPField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool dzialISpModyfikowany {
+            get {
+                return this.dzialISpModyfikowanyField;
+            }
+            set {
+                this.dzialISpModyfikowanyField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string trescZadania_II {
+            get {
+                return this.trescZadania_IIField;
+            }
+            set {
+                this.trescZadania_IIField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool dzialIIModyfikowany {
+            get {
+                return this.dzialIIModyfikowanyField;
+            }
+            set {
+                this.dzialIIModyfikowanyField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -1667,6 +1980,72 @@ using System;
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.gov.pl/ekw/epw/2015/01")]
     public partial class NotZadanieRodzaj5Podtyp4Typ {
+        
+        private object itemField;
+        
+        private string trescZadania_ISPField;
+        
+        private bool dzialISpModyfikowanyField;
+        
+        private string trescZadania_IIField;
+        
+        private bool dzialIIModyfikowanyField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("numerKW", typeof(NumerKWTypPodstawowy), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("pozycjaDzKW", typeof(PozycjaDzKWTyp), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public object Item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string trescZadania_ISP {
+            get {
+                return this.trescZadania_ISPField;
+            }
+            set {
+                this.trescZadania_ISPField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool dzialISpModyfikowany {
+            get {
+                return this.dzialISpModyfikowanyField;
+            }
+            set {
+                this.dzialISpModyfikowanyField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string trescZadania_II {
+            get {
+                return this.trescZadania_IIField;
+            }
+            set {
+                this.trescZadania_IIField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool dzialIIModyfikowany {
+            get {
+                return this.dzialIIModyfikowanyField;
+            }
+            set {
+                this.dzialIIModyfikowanyField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -1787,6 +2166,19 @@ using System;
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.gov.pl/ekw/epw/2015/01")]
     public partial class NotZadanieRodzaj6Podtyp2Typ {
+        
+        private NotZadanieRodzaj6Podtyp1ZawartoscTrescTyp[] ksiegiField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ksiegi", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public NotZadanieRodzaj6Podtyp1ZawartoscTrescTyp[] ksiegi {
+            get {
+                return this.ksiegiField;
+            }
+            set {
+                this.ksiegiField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -1796,6 +2188,19 @@ using System;
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.gov.pl/ekw/epw/2015/01")]
     public partial class NotZadanieRodzaj6Podtyp3Typ {
+        
+        private NotZadanieRodzaj6Podtyp1ZawartoscTrescTyp[] ksiegiField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ksiegi", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public NotZadanieRodzaj6Podtyp1ZawartoscTrescTyp[] ksiegi {
+            get {
+                return this.ksiegiField;
+            }
+            set {
+                this.ksiegiField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -1808,6 +2213,8 @@ using System;
         
         private NotZadanieRodzaj6Podtyp4TypKsiegaBudynku ksiegaBudynkuField;
         
+        private WlascicielWyodrebnionegoLokaluTyp[] wlascicielWyodrebnionegoLokaluField;
+        
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public NotZadanieRodzaj6Podtyp4TypKsiegaBudynku ksiegaBudynku {
@@ -1816,6 +2223,17 @@ using System;
             }
             set {
                 this.ksiegaBudynkuField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("wlascicielWyodrebnionegoLokalu", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public WlascicielWyodrebnionegoLokaluTyp[] wlascicielWyodrebnionegoLokalu {
+            get {
+                return this.wlascicielWyodrebnionegoLokaluField;
+            }
+            set {
+                this.wlascicielWyodrebnionegoLokaluField = value;
             }
         }
     }
@@ -1851,6 +2269,19 @@ using System;
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.gov.pl/ekw/epw/2015/01")]
     public partial class NotZadanieRodzaj6Podtyp5Typ {
+        
+        private NotZadanieRodzaj6Podtyp1ZawartoscTrescTyp[] ksiegiField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ksiegi", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public NotZadanieRodzaj6Podtyp1ZawartoscTrescTyp[] ksiegi {
+            get {
+                return this.ksiegiField;
+            }
+            set {
+                this.ksiegiField = value;
+            }
+        }
     }
     
     /// <remarks/>

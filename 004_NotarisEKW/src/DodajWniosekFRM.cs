@@ -4,6 +4,7 @@ using NordeZa.Typy;
 using NordeZa.WnioskiStorage;
 using NotarisEKW.UserControls;
 using NotarisEKW.UserControls.Dokumenty;
+using NotarisEKW.UserControls.Zadania;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -36,6 +37,7 @@ namespace NotarisEKW
         private WniosekStorage otwarty;
         private DaneWnioskodawcowUC wnioskodawcyUC;
         private DaneWnioskodawcowUC uczestnicyUC;
+        private ZadaniaWniosekUC zadaniaUC;
         private DokumentyMainUC dokumentyUC;
 
         public DodajWniosekFRM(AppKonf _konfiguracja)
@@ -123,6 +125,7 @@ namespace NotarisEKW
             WniosekNotariusza.naglowekWniosku = DajNaglowek(WniosekNotariusza.naglowekWniosku);
             WniosekNotariusza.naglowekWniosku.wnioskodawcyNotariusza = wnioskodawcyUC.dajZakutalizowaneDaneWnioskodawcow();
             WniosekNotariusza.naglowekWniosku.uczestnicyPostepowaniaNotariusza = uczestnicyUC.dajZakutalizowaneDaneUczestnikow();
+            WniosekNotariusza.zadaniaDoWniosku = zadaniaUC.dajZaktualizowanaListeZadan();
             WniosekNotariusza.zalaczoneDokumenty = dokumentyUC.dajZaktualizowaneDane();
             otwarty.dokumentElektroniczny = dokumentyUC.dajZaktualizowaneDaneEL();
             WniosekStorageUtils.Zapisz(otwarty);
@@ -225,8 +228,9 @@ namespace NotarisEKW
 
         /// <summary>
         /// Puts the open application's steps after the header, made anew for it: applicants (step
-        /// 1), participants (2) and the attached documents. Each step's next moves on to the
-        /// following one. The persons of both steps are offered for copying.
+        /// 1), participants (2), requests (3) and the attached documents. Each step's next moves
+        /// on to the following one. The persons of applicants and participants are offered for
+        /// copying.
         /// </summary>
         private void UstawKroki()
         {
@@ -245,8 +249,10 @@ namespace NotarisEKW
             uczestnicyUC.UstawDane(naglowek.uczestnicyPostepowaniaNotariusza);
             uczestnicyUC.next += PrzejdzDalej;
             DodajKrok("Uczestnicy", "uczestnicyUC", uczestnicyUC);
-            // Step 3, the requests (ZadaniaWniosekUC, TabID 3), comes here, between the
-            // participants and the documents.
+            zadaniaUC = new ZadaniaWniosekUC() { TabID = 3 };
+            zadaniaUC.UstawDane(WniosekNotariusza.zadaniaDoWniosku);
+            zadaniaUC.next += PrzejdzDalej;
+            DodajKrok("Żądania", "zadaniaUC", zadaniaUC);
             dokumentyUC = new DokumentyMainUC();
             dokumentyUC.UstawDane(WniosekNotariusza.zalaczoneDokumenty, otwarty.dokumentElektroniczny);
             DodajKrok("Dokumenty", "dokumentyUC", dokumentyUC);

@@ -19,7 +19,7 @@ namespace Tests.NotarisEKW
         /// <summary>
         /// The documents step with the tab of the given index shown.
         /// </summary>
-        private static UserControl Zakladka(DodajWniosekFRM okno, int zakladka, string nazwa)
+        internal static UserControl Zakladka(DodajWniosekFRM okno, int zakladka, string nazwa)
         {
             DokumentyMainUC dokumenty = Kontrolka<DokumentyMainUC>(okno, "dokumentyUC");
             Kontrolka<TabControl>(okno, "krokiTC").SelectedTab = (TabPage)dokumenty.Parent;

@@ -70,7 +70,7 @@ namespace Tests.NotarisEKW
             using (Dialogi dialogi = new Dialogi())
             using (DodajWniosekFRM okno = NoweOkno(tmp))
             {
-                Assert.Equal(new[] { "Nagłówek", "Wnioskodawcy", "Uczestnicy", "Dokumenty" }, Kontrolka<TabControl>(okno, "krokiTC").TabPages.Cast<TabPage>().Select(p => p.Text));
+                Assert.Equal(new[] { "Nagłówek", "Wnioskodawcy", "Uczestnicy", "Żądania", "Dokumenty" }, Kontrolka<TabControl>(okno, "krokiTC").TabPages.Cast<TabPage>().Select(p => p.Text));
                 dialogi.Gdy<NowaOsobaForm>(f =>
                 {
                     WpiszOsobe(f);
