@@ -52,13 +52,6 @@ namespace NordeZa
             return numerKW.kodWydzialu + "/" + GetKWNumber(numerKW.numer) + "/" + numerKW.cyfraKontrolna;
         }
 
-        public static string GetKWNString(NumerKWTypPodstawowy numerKW)
-        {
-            if (numerKW == null)
-                return "";
-            return numerKW.kodWydzialu + "/" + GetKWNumber(numerKW.numer) + "/" + numerKW.cyfraKontrolna;
-        }
-
         /// <summary>
         /// A position in the land-register journal: "DzKW/KR1P/00000123/2024"; null gives "".
         /// </summary>
