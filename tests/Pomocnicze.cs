@@ -265,3 +265,48 @@ namespace Tests
         }
     }
 }
+
+namespace Tests
+{
+    /// <summary>
+    /// What sending from the main window needs: the registry stand-in on the loopback, an App.cfg
+    /// pointing at it in a folder of the test's own, and a certificate of the test in the current
+    /// user's personal store; all removed afterwards.
+    /// </summary>
+    public sealed class StanowiskoWysylki : IDisposable
+    {
+        public TymczasowyFolder Folder { get; } = new TymczasowyFolder();
+        public NordeZa.WnioskiStorage.AppKonf Konf { get; }
+        public System.Security.Cryptography.X509Certificates.X509Certificate2 Cert { get; }
+        private readonly EkwService.EkwServer serwer = new EkwService.EkwServer(Siec.WolnyPort());
+        private readonly System.Security.Cryptography.X509Certificates.X509Store store =
+            new System.Security.Cryptography.X509Certificates.X509Store(System.Security.Cryptography.X509Certificates.StoreName.My, System.Security.Cryptography.X509Certificates.StoreLocation.CurrentUser);
+
+        public StanowiskoWysylki()
+        {
+            serwer.Start();
+            NordeZa.WnioskiStorage.AppKonf.Save(new NordeZa.WnioskiStorage.AppKonf() { WebServiceAdress = serwer.Adres }, Folder["App.cfg"]);
+            Konf = NordeZa.WnioskiStorage.AppKonf.Load(Folder["App.cfg"]);
+            Cert = Siec.Certyfikat(Folder.Sciezka);
+            store.Open(System.Security.Cryptography.X509Certificates.OpenFlags.ReadWrite);
+            store.Add(Cert);
+        }
+
+        /// <summary>
+        /// Picks the test's certificate in the main window, as the user would in its list.
+        /// </summary>
+        public void WybierzCertyfikat(Form okno)
+        {
+            ToolStripComboBox certyfikaty = (ToolStripComboBox)Okno.Pozycja(okno, "certyfikatCB");
+            certyfikaty.SelectedItem = certyfikaty.Items.Cast<object>().First(x => x.ToString() == Cert.Subject);
+        }
+
+        public void Dispose()
+        {
+            store.Remove(Cert);
+            store.Close();
+            serwer.Dispose();
+            Folder.Dispose();
+        }
+    }
+}

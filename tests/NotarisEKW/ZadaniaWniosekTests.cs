@@ -1,5 +1,4 @@
 using EKW.Classes.Utils;
-using EkwService;
 using NordeZa;
 using NordeZa.WnioskiStorage;
 using NotarisEKW;
@@ -10,7 +9,6 @@ using NotarisEKW.UserControls.Zadania;
 using System;
 using System.IO;
 using System.Linq;
-using System.Security.Cryptography.X509Certificates;
 using System.Windows.Forms;
 using Xunit;
 using static Tests.NotarisEKW.ZadaniaTests;
@@ -389,97 +387,82 @@ namespace Tests.NotarisEKW
         [Fact]
         public void WniosekZapisanyOtwartyIWyslanyBezBledow()
         {
-            using (TymczasowyFolder tmp = new TymczasowyFolder())
-            using (EkwServer serwer = new EkwServer(Siec.WolnyPort()))
+            using (StanowiskoWysylki stanowisko = new StanowiskoWysylki())
             using (Dialogi dialogi = new Dialogi())
             {
-                serwer.Start();
-                AppKonf.Save(new AppKonf() { WebServiceAdress = serwer.Adres }, tmp["App.cfg"]);
-                AppKonf konf = AppKonf.Load(tmp["App.cfg"]);
-                X509Certificate2 cert = Siec.Certyfikat(tmp.Sciezka);
-                X509Store store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
-                store.Open(OpenFlags.ReadWrite);
-                store.Add(cert);
-                try
+                TymczasowyFolder tmp = stanowisko.Folder;
+                AppKonf konf = stanowisko.Konf;
+                using (DodajWniosekFRM okno = new DodajWniosekFRM(konf))
                 {
-                    using (DodajWniosekFRM okno = new DodajWniosekFRM(konf))
+                    okno.Show();
+                    Pozycja(okno, "nowyBT").PerformClick();
+                    Wpisz(okno, "nazwaWnioskuTB", "Założenie KW dla działki 12/3", "nazwiskoNotariuszaTB", "Nowak", "numerRepTB", "1234/2026");
+                    dialogi.Gdy<NowaOsobaForm>(f =>
                     {
-                        okno.Show();
-                        Pozycja(okno, "nowyBT").PerformClick();
-                        Wpisz(okno, "nazwaWnioskuTB", "Założenie KW dla działki 12/3", "nazwiskoNotariuszaTB", "Nowak", "numerRepTB", "1234/2026");
-                        dialogi.Gdy<NowaOsobaForm>(f =>
-                        {
-                            WnioskodawcyTests.WpiszOsobe(f);
-                            Kliknij(f, "zapiszBT");
-                        });
-                        WnioskodawcyTests.Dodaj(okno, "wnioskodawcyUC", 0);
-                        dialogi.Gdy<ZadanieRodzaj1FRM>(f =>
-                        {
-                            Kontrolka<ComboBox>(f, "ksiegaCB").SelectedIndex = 0;
-                            Kontrolka<ComboBox>(f, "stanCB").SelectedIndex = 0;
-                            dialogi.Gdy<NowaDzialkaFRM>(d =>
-                            {
-                                Wpisz(d, "numerTB", "12/3");
-                                WpiszPolozenie(d, "Kraków");
-                                Kliknij(d, "zapiszBT");
-                            });
-                            Pozycja(Pokaz<Control>(f, "listaDzialekUC1"), "dodajBT").PerformClick();
-                            dialogi.Gdy<OsobaFizycznaFRM>(o =>
-                            {
-                                Wpisz(o, "imie1TB", "Jan", "nazwisko1TB", "Kowalski");
-                                Control udzial = Kontrolka<Control>(o, "udzialUC1");
-                                Wpisz(udzial, "dzielnaTB", "1", "dzielnikTB", "1");
-                                Kliknij(udzial, "dodajBT");
-                                Kliknij(o, "zapiszBT");
-                            });
-                            Kliknij(Pokaz<Control>(f, "listaWlascicieliUC1"), "dodajBT");
-                            Kliknij(f, "zapiszBT");
-                        });
-                        Dodaj(Krok(okno), 0, 0);
-                        UserControl elektroniczne = DokumentyTests.Zakladka(okno, 2, "dokumentyElektroniczneUC1");
-                        File.WriteAllBytes(tmp["akt.pdf"], System.Text.Encoding.UTF8.GetBytes("%PDF-1.4 akt notarialny"));
-                        dialogi.Gdy<Form>(f =>
-                        {
-                            Control[] wszystkie = f.Controls.Cast<Control>().ToArray();
-                            wszystkie.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = tmp["akt.pdf"];
-                            wszystkie.OfType<Button>().First(b => b.Text == "Open").PerformClick();
-                        });
-                        Kliknij(elektroniczne, "zalaczBT");
-                        Wpisz(elektroniczne, "nazwaTB", "Akt notarialny");
-                        Kliknij(elektroniczne, "dodajWnioskodawceBT");
-                        Pozycja(okno, "zapiszBT").PerformClick();
-                    }
-                    string plik = Directory.GetFiles(tmp["Wnioski"]).Single();
-                    Func<string> zapisany = () => System.Text.RegularExpressions.Regex.Replace(File.ReadAllText(plik), "<dataZapisu>.*</dataZapisu>", "");
-                    string pierwszy = zapisany();
-
-                    using (DodajWniosekFRM okno = new DodajWniosekFRM(konf))
+                        WnioskodawcyTests.WpiszOsobe(f);
+                        Kliknij(f, "zapiszBT");
+                    });
+                    WnioskodawcyTests.Dodaj(okno, "wnioskodawcyUC", 0);
+                    dialogi.Gdy<ZadanieRodzaj1FRM>(f =>
                     {
-                        okno.Show();
-                        DataGridView wnioski = Kontrolka<DataGridView>(okno, "listaGV");
-                        Pozycja(okno, "otworzBT").PerformClick();
-                        Pozycja(okno, "zapiszBT").PerformClick();
-                        Assert.Equal(pierwszy, zapisany());
-                        ToolStripComboBox certyfikaty = (ToolStripComboBox)Pozycja(okno, "certyfikatCB");
-                        certyfikaty.SelectedItem = certyfikaty.Items.Cast<object>().First(x => x.ToString() == cert.Subject);
-                        Pozycja(okno, "wyslijBT").PerformClick();
-
-                        Assert.Equal("Wniosek został przyjęty.", Kontrolka<TextBox>(okno, "wynikTB").Text);
-                        Assert.Equal("Wysłany", wnioski.Rows[0].Cells["statusCol"].Value);
-                    }
-                    Assert.Empty(dialogi.Komunikaty.Concat(dialogi.Nieobsluzone));
-                    WniosekStorage wyslany = WniosekStorageUtils.Wczytaj(plik);
-                    WniosekPostepowaniaWieczystoksiegowegoTypWniosekNotariusza w = (WniosekPostepowaniaWieczystoksiegowegoTypWniosekNotariusza)wyslany.Wniosek.trescWniosku.Item;
-                    Assert.Equal("Kowalski", ((PelneDaneOsoboweTyp)w.naglowekWniosku.wnioskodawcyNotariusza.Single().Item).nazwisko1);
-                    Assert.IsType<NotZadanieRodzaj1Podtyp1Typ>(((NotZadanieRodzaj1Typ)w.zadaniaDoWniosku.Single().Item).zawartoscZadania.Item);
-                    Assert.Equal("akt.pdf", wyslany.dokumentElektroniczny.Single().nazwaPliku);
-                    Assert.Equal(1, wyslany.Status);
+                        Kontrolka<ComboBox>(f, "ksiegaCB").SelectedIndex = 0;
+                        Kontrolka<ComboBox>(f, "stanCB").SelectedIndex = 0;
+                        dialogi.Gdy<NowaDzialkaFRM>(d =>
+                        {
+                            Wpisz(d, "numerTB", "12/3");
+                            WpiszPolozenie(d, "Kraków");
+                            Kliknij(d, "zapiszBT");
+                        });
+                        Pozycja(Pokaz<Control>(f, "listaDzialekUC1"), "dodajBT").PerformClick();
+                        dialogi.Gdy<OsobaFizycznaFRM>(o =>
+                        {
+                            Wpisz(o, "imie1TB", "Jan", "nazwisko1TB", "Kowalski");
+                            Control udzial = Kontrolka<Control>(o, "udzialUC1");
+                            Wpisz(udzial, "dzielnaTB", "1", "dzielnikTB", "1");
+                            Kliknij(udzial, "dodajBT");
+                            Kliknij(o, "zapiszBT");
+                        });
+                        Kliknij(Pokaz<Control>(f, "listaWlascicieliUC1"), "dodajBT");
+                        Kliknij(f, "zapiszBT");
+                    });
+                    Dodaj(Krok(okno), 0, 0);
+                    UserControl elektroniczne = DokumentyTests.Zakladka(okno, 2, "dokumentyElektroniczneUC1");
+                    File.WriteAllBytes(tmp["akt.pdf"], System.Text.Encoding.UTF8.GetBytes("%PDF-1.4 akt notarialny"));
+                    dialogi.Gdy<Form>(f =>
+                    {
+                        Control[] wszystkie = f.Controls.Cast<Control>().ToArray();
+                        wszystkie.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = tmp["akt.pdf"];
+                        wszystkie.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+                    });
+                    Kliknij(elektroniczne, "zalaczBT");
+                    Wpisz(elektroniczne, "nazwaTB", "Akt notarialny");
+                    Kliknij(elektroniczne, "dodajWnioskodawceBT");
+                    Pozycja(okno, "zapiszBT").PerformClick();
                 }
-                finally
+                string plik = Directory.GetFiles(tmp["Wnioski"]).Single();
+                Func<string> zapisany = () => System.Text.RegularExpressions.Regex.Replace(File.ReadAllText(plik), "<dataZapisu>.*</dataZapisu>", "");
+                string pierwszy = zapisany();
+
+                using (DodajWniosekFRM okno = new DodajWniosekFRM(konf))
                 {
-                    store.Remove(cert);
-                    store.Close();
+                    okno.Show();
+                    DataGridView wnioski = Kontrolka<DataGridView>(okno, "listaGV");
+                    Pozycja(okno, "otworzBT").PerformClick();
+                    Pozycja(okno, "zapiszBT").PerformClick();
+                    Assert.Equal(pierwszy, zapisany());
+                    stanowisko.WybierzCertyfikat(okno);
+                    Pozycja(okno, "wyslijBT").PerformClick();
+
+                    Assert.Equal("Wniosek został przyjęty.", Kontrolka<TextBox>(okno, "wynikTB").Text);
+                    Assert.Equal("Wysłany", wnioski.Rows[0].Cells["statusCol"].Value);
                 }
+                Assert.Empty(dialogi.Komunikaty.Concat(dialogi.Nieobsluzone));
+                WniosekStorage wyslany = WniosekStorageUtils.Wczytaj(plik);
+                WniosekPostepowaniaWieczystoksiegowegoTypWniosekNotariusza w = (WniosekPostepowaniaWieczystoksiegowegoTypWniosekNotariusza)wyslany.Wniosek.trescWniosku.Item;
+                Assert.Equal("Kowalski", ((PelneDaneOsoboweTyp)w.naglowekWniosku.wnioskodawcyNotariusza.Single().Item).nazwisko1);
+                Assert.IsType<NotZadanieRodzaj1Podtyp1Typ>(((NotZadanieRodzaj1Typ)w.zadaniaDoWniosku.Single().Item).zawartoscZadania.Item);
+                Assert.Equal("akt.pdf", wyslany.dokumentElektroniczny.Single().nazwaPliku);
+                Assert.Equal(1, wyslany.Status);
             }
         }
     }
