@@ -17,6 +17,9 @@ CREATE DATABASE IF NOT EXISTS akt31 CHARACTER SET utf8mb4 COLLATE utf8mb4_polish
 CREATE USER IF NOT EXISTS 'akt3'@'%';
 ALTER USER 'akt3'@'%' IDENTIFIED BY 'YOUR_PASSWORD';
 GRANT ALL ON akt31.* TO 'akt3'@'%';
+-- a table made by an earlier run in the old layout gets the change that README's Databases gives
+ALTER TABLE IF EXISTS akt31.powiazanie_czynnosc_rodzaj CHANGE COLUMN IF EXISTS OID id_powiazania bigint NOT NULL AUTO_INCREMENT,
+    CHANGE COLUMN IF EXISTS CzyNadrzedny czy_nadrzedny bit(1) NULL, ADD COLUMN IF NOT EXISTS DataPrzekazania date NULL;
 SQL
 if ! pg_isready -q -h 127.0.0.1 -p 5432; then
     service postgresql start >/dev/null

@@ -17,7 +17,8 @@ namespace Tests.AKT3Classes
             string id = "T" + Guid.NewGuid().ToString("N").Substring(0, 12);
             using (Session s = NotarisXDB.SesionNew(false, false))
             {
-                var czynnosc = new XPCzynnosc(s) { Numer_repertorium = "A 1234/2025", Numer_aktu = 1234, Tytul = "Umowa sprzedaży" };
+                var czynnosc = new XPCzynnosc(s) { Numer_repertorium = "A 1234/2025", Numer_aktu = 1234,
+                    Tytul = "Umowa sprzedaży nieruchomości gruntowej zabudowanej budynkiem mieszkalnym jednorodzinnym" };
                 czynnosc.Save();
                 var dokument = new XPGiifDocument(s);
                 var karta = new XPGiifTransakcja(s);

@@ -7,12 +7,16 @@ using System.Text;
 using System.Windows.Forms;
 using AKT3.Classes.Configuration;
 using AKT3.Classes.DataBase;
+using AKT3.Classes.FluNH;
+using AKT3.Classes.FluNH.Entities;
 using AKT3.Classes.XPO.Database;
 using AKT3.Classes.XPO.XPDB;
 using AKT3.Controls;
 using CC2Service;
 using DevExpress.Data.Filtering;
 using DevExpress.Xpo;
+using NHibernate;
+using NHibernate.Linq;
 using Tests.AKT3Classes;
 using Xunit;
 
@@ -42,7 +46,7 @@ namespace Tests.AKT3Controls
         }
 
         /// <summary>
-        /// A deed file of the old editor with two parties, two paragraphs, a category and fees
+        /// A deed file of the old editor with two parties, two paragraphs, two categories and fees
         /// in two rows.
         /// </summary>
         static string Akt(TymczasowyFolder tmp, string nazwa)
@@ -57,7 +61,7 @@ namespace Tests.AKT3Controls
             string plik = tmp[nazwa];
             File.WriteAllText(plik, "akt\t1\ntytul\tUmowa sprzedaży lokalu \nuslugodawca\t3\nosoba\tJan\tKowalski\tPESEL 80010112345\n"
                 + "osoba\tAnna\tNowak\tzam. Kraków\nparagraf\t§ 1. Jan Kowalski sprzedaje lokal.\nparagraf\t§ 2. Koszty ponosi kupująca.\n"
-                + "statystyka\t" + rodzaj + "\noplata\ttaksa\t1000;500\noplata\tvat\t230;115\t4;4\noplata\tskarbowa\t19\n", Encoding.UTF8);
+                + "statystyka\t" + rodzaj + "\nstatystyka\t" + rodzaj + "\noplata\ttaksa\t1000;500\noplata\tvat\t230;115\t4;4\noplata\tskarbowa\t19\n", Encoding.UTF8);
             return plik;
         }
 
@@ -174,8 +178,11 @@ namespace Tests.AKT3Controls
                     var klienci = new XPCollection<XPKlient_archiwum>(s, new BinaryOperator("Id_czynnosci", id[1]), null).ToList();
                     Assert.Equal(new[] { "Jan Kowalski PESEL 80010112345", "Anna Nowak zam. Kraków" },
                         klienci.Select(k => k.Imie + " " + k.Nazwisko + " " + k.DodatkoweInformacje));
-                    var rodzaj = Assert.Single(new XPCollection<XPPowiazanie_czynnosc_rodzaj>(s, new BinaryOperator("Id_czynnosci", id[1]), null));
-                    Assert.True(rodzaj.CzyNadrzedny);
+                }
+                using (ISession s = FluDB.NotarisFDB.SesionFactory.OpenSession())
+                {
+                    var rodzaje = s.Query<CzynnoscRodzaj>().Where(r => r.IdCzynnosci == id[1]).OrderBy(r => r.IdPowiazania).ToList();
+                    Assert.Equal(new[] { true, false }, rodzaje.Select(r => r.CzyNadrzedny));
                 }
                 Usun(plik);
             }

@@ -106,7 +106,7 @@ namespace AKT3.Classes.BasicData
                     q.Add(Wstaw("Powiazanie_czynnosc_klient", "Id_czynnosci", id, "Id_klienta", k.IdKlienta));
             }
             foreach (Rodzaj r in Rodzaje)
-                q.Add(Wstaw("powiazanie_czynnosc_rodzaj", "Id_czynnosci", id, "Id_rodzaju", r.Id, "CzyNadrzedny", r.CzyNadrzedny));
+                q.Add(Wstaw("powiazanie_czynnosc_rodzaj", "Id_czynnosci", id, "Id_rodzaju", r.Id, "czy_nadrzedny", r.CzyNadrzedny));
             return q;
         }
 

@@ -99,8 +99,9 @@ namespace AKT3.Classes.XPO.Database
             try
             {
                 // The search index is rebuilt on every save from current field values, so StrIdx
-                // always reflects the latest data.
-                StrIdx = SearchString;
+                // always reflects the latest data, as far as fits in its VARCHAR(100) column.
+                string searchString = SearchString;
+                StrIdx = searchString.Length > 100 ? searchString.Substring(0, 100) : searchString;
                 if (_Transakcja != null)
                 {
                     // Only for the newest notarial kind, the repertory number is copied from the
@@ -446,7 +447,7 @@ namespace AKT3.Classes.XPO.Database
         public static new string[] SQL_Create_4_1_19()
         {
             // The model declares Kwota as decimal while the column is DOUBLE. StrIdx is
-            // VARCHAR(100) but SearchString has no length cap.
+            // VARCHAR(100); Save keeps the first 100 characters of SearchString there.
             return new List<string> { "CREATE TABLE `giiftransakcja` (`OID` INT(11) NOT NULL AUTO_INCREMENT,`UslugodawcaId` BIGINT(20) NULL DEFAULT NULL,`CzynnoscId` BIGINT(20) NULL DEFAULT NULL,`Identyfikator` VARCHAR(60) NULL DEFAULT NULL COLLATE 'utf8_polish_ci',`Data` DATE NULL DEFAULT NULL,`Kwota` DOUBLE NULL DEFAULT NULL,`Waluta` VARCHAR(3) NULL DEFAULT NULL COLLATE 'utf8_polish_ci',`KwotaPo` DOUBLE NULL DEFAULT NULL,`KorygowanaId` BIGINT(20) NULL DEFAULT NULL,`Status` INT(11) NULL DEFAULT NULL,`Rodzaj` INT(11) NULL DEFAULT NULL,`TransakcjaXml` LONGTEXT NULL DEFAULT NULL COLLATE 'utf8_polish_ci',`GiifDocumentId` INT(11) NULL DEFAULT NULL,`StrIdx` VARCHAR(100) NULL DEFAULT NULL COLLATE 'utf8_polish_ci',`DlaGiif` BIT(1) NULL DEFAULT NULL,`NumerRepN` VARCHAR(28) NULL DEFAULT NULL COLLATE 'utf8_polish_ci',PRIMARY KEY(`OID`) USING BTREE,INDEX `iUslugodawcaId_GiifTransakcja` (`UslugodawcaId`) USING BTREE,INDEX `iCzynnoscId_GiifGiifTransakcja` (`CzynnoscId`) USING BTREE,INDEX `iKorygowanaId_GiifTrNotarialna` (`KorygowanaId`) USING BTREE,INDEX `iGiifDocumentId_GiifTransakcja` (`GiifDocumentId`) USING BTREE)COLLATE = 'utf8_polish_ci'ENGINE = MyISAM" }.ToArray();
         }
         public static new string[] SQL_Create_4_1_14()

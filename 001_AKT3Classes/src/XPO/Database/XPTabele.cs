@@ -294,19 +294,29 @@ namespace AKT3.Classes.XPO.Database
     }
 
     /// <summary>
-    /// Rodzaj (kategoria statystyczna) czynności; jeden na czynność jest nadrzędny.
+    /// Rodzaj (kategoria statystyczna) czynności; jeden na czynność jest nadrzędny. Układ tabeli
+    /// jak w mapie FluNH CzynnoscRodzajMap.
     /// </summary>
     [Persistent("powiazanie_czynnosc_rodzaj")]
-    public class XPPowiazanie_czynnosc_rodzaj : XPObject, XpoSqlI
+    public class XPPowiazanie_czynnosc_rodzaj : XPLiteObject, XpoSqlI
     {
         public XPPowiazanie_czynnosc_rodzaj(Session session) : base(session) { }
 
-        private long fId_czynnosci, fId_rodzaju;
+        private long fId_powiazania, fId_czynnosci, fId_rodzaju;
         private bool fCzyNadrzedny;
+        private DateTime? fDataPrzekazania;
+        [Key(true)]
+        [Persistent("id_powiazania")]
+        public long Id_powiazania { get => fId_powiazania; set => SetPropertyValue(nameof(Id_powiazania), ref fId_powiazania, value); }
         [Indexed(Name = "iId_czynnosci_powiazanie_czynnosc_rodzaj")]
+        [Persistent("id_czynnosci")]
         public long Id_czynnosci { get => fId_czynnosci; set => SetPropertyValue(nameof(Id_czynnosci), ref fId_czynnosci, value); }
+        [Persistent("id_rodzaju")]
         public long Id_rodzaju { get => fId_rodzaju; set => SetPropertyValue(nameof(Id_rodzaju), ref fId_rodzaju, value); }
+        [Persistent("czy_nadrzedny")]
         public bool CzyNadrzedny { get => fCzyNadrzedny; set => SetPropertyValue(nameof(CzyNadrzedny), ref fCzyNadrzedny, value); }
+        [Persistent("DataPrzekazania"), DbType("DATE")]
+        public DateTime? DataPrzekazania { get => fDataPrzekazania; set => SetPropertyValue(nameof(DataPrzekazania), ref fDataPrzekazania, value); }
     }
 
     /// <summary>
