@@ -89,9 +89,10 @@ namespace Tests.AKT3Controls
             using (TymczasowyFolder tmp = new TymczasowyFolder())
             {
                 string plik = Akt(tmp, "akt.not");
-                File.SetLastWriteTime(plik, new OstatnieId().DataRepertorium.AddHours(10));
+                DateTime dzien = new OstatnieId().DataRepertorium;
+                File.SetLastWriteTime(plik, dzien.AddHours(10));
                 File.WriteAllText(tmp["inny.not"], "tytul\tz innego dnia\n");
-                File.SetLastWriteTime(tmp["inny.not"], new DateTime(2001, 1, 2));
+                File.SetLastWriteTime(tmp["inny.not"], dzien.AddDays(-1));
                 RepertoriumConfiguration.OldEdytorPath = tmp.Sciezka;
                 try
                 {
@@ -104,6 +105,9 @@ namespace Tests.AKT3Controls
                         el.Selected = true;
                         Assert.Equal("KowalskiJan\nNowakAnna\n§ 1. Jan Kowalski sprzedaje lokal.\r\n§ 2. Koszty ponosi kupująca.\r\n",
                             Kontrolka<RichTextBox>(u, "trescRTB").Text);
+                        // Another day chosen in the picker lists that day's files.
+                        Kontrolka<DateTimePicker>(u, "dateTimePicker1").Value = dzien.AddDays(-1);
+                        Assert.Contains(lista.Items.Cast<ListViewItem>(), i => i.Text.StartsWith(tmp["inny.not"] + "_"));
                     });
                     // The list is filled once per file: a second look adds nothing.
                     Assert.Equal(0, AKT3.Classes.OldRepParser.GetDocuments(File.GetLastWriteTime(plik)));
@@ -112,6 +116,7 @@ namespace Tests.AKT3Controls
                 {
                     RepertoriumConfiguration.OldEdytorPath = ".";
                     Usun(plik);
+                    Usun(tmp["inny.not"]);
                 }
             }
         }

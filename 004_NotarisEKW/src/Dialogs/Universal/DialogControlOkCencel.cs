@@ -18,10 +18,11 @@ namespace NotarisEKW.Dialogs.Universal
             Panel przyciskiP = new Panel() { Dock = DockStyle.Bottom, Height = 34 };
             przyciskiP.Controls.Add(okBT);
             przyciskiP.Controls.Add(anulujBT);
+            Size rozmiar = ValueCtrl.Size;
             ValueCtrl.Dock = DockStyle.Fill;
             Controls.Add(ValueCtrl);
             Controls.Add(przyciskiP);
-            ClientSize = new Size(System.Math.Max(ValueCtrl.Width, 320), ValueCtrl.Height + przyciskiP.Height);
+            ClientSize = new Size(System.Math.Max(rozmiar.Width, 320), rozmiar.Height + przyciskiP.Height);
             okBT.Location = new Point(ClientSize.Width - 170, 5);
             anulujBT.Location = new Point(ClientSize.Width - 85, 5);
             CancelButton = anulujBT;
