@@ -253,10 +253,12 @@ namespace ELNEDOR.PrintLib
 			// Children are placed from the top-left margin corner, and the size shrinks by the
 			// margins before the base places them.
 			this.Poz.Y = (float)PageMargins.Top;
-			// Each call shrinks Size again by the margins, so repeated calls keep reducing it.
+			// The full size is kept and put back after the base has placed the children.
+			SizeF fullSize = Size;
 			this.Size = new SizeF(Size.Width - PageMargins.Left - PageMargins.Right, Size.Height - PageMargins.Top - PageMargins.Bottom);
 
 			base.ResetPositions();
+			this.Size = fullSize;
 		}
 		#endregion
 	}
