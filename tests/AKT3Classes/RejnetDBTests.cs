@@ -24,15 +24,17 @@ namespace Tests.AKT3Classes
                     + " \"Identyfikator_strPesel\" varchar(11), \"Identyfikator_intTypDokT\" integer, \"Identyfikator_strNumerDokT\" varchar(30), \"strRodziceImiona\" varchar(100))");
                 rejnet.ExecuteNonQuery("INSERT INTO \"Klienci\" VALUES"
                     + " (7, 'Kowalski Jan Piotr', '31-001', 'Kraków', 'Rynek Główny', '1', 'Niemcy', '80010112345', 2, 'AB1234567', 'Adam, Ewa'),"
-                    + " (9, 'Notarpol', '', '', '', '', '', '', 0, '', '')");
+                    + " (9, 'Notarpol', '', '', '', '', '', '', 0, '', ''),"
+                    + " (11, 'Nowak  Anna', '', '', '', '', '', '', 0, '', '')");
+                rejnet.UpdateSchema(typeof(RejKlient));
             }
             using (Session s = NotarisXDB.SesionNew(false, false))
                 s.ExecuteNonQuery("DELETE FROM klient WHERE Komentarz LIKE '<RejnetKlienciID>%'");
 
             var import = new RejnetDB();
             Assert.True(import.Connected());
-            Assert.Equal(2, import.KlienciCnt());
-            Assert.Equal(2, import.KlienciImport(true));
+            Assert.Equal(3, import.KlienciCnt());
+            Assert.Equal(3, import.KlienciImport(true));
             Assert.Equal(0, import.KlienciImport(true));
 
             using (Session s = NotarisXDB.SesionNew(false, false))
@@ -43,6 +45,9 @@ namespace Tests.AKT3Classes
                 Assert.Equal("Rodzince: Adam, Ewa,", osoba.Opis);
                 var firma = s.FindObject<XPKlient>(CriteriaOperator.Parse("Komentarz == ?", "<RejnetKlienciID>9</RejnetKlienciID>"));
                 Assert.Equal(("Notarpol", 2, RodzajOsobyEnum.OsobaPrawna, "Polska", ""), (firma.Nazwa, firma.Rodzaj, firma.RodzajOsoby, firma.Kraj, firma.Rodzaj_dokumentu_tozsamosci));
+                // two spaces between the words
+                var dwieSpacje = s.FindObject<XPKlient>(new BinaryOperator("Komentarz", "<RejnetKlienciID>11</RejnetKlienciID>"));
+                Assert.Equal(("Nowak", "Anna"), (dwieSpacje.Nazwisko, dwieSpacje.Imie));
             }
         }
 

@@ -29,9 +29,9 @@ namespace AKT3.Classes.Import.Rejnet
               + ";Password=" + pass + ";Database=" + dataBase
               + ";Encoding=UTF8;" + "Port=" + port
               + ";";
-                // AutoCreateOption.DatabaseAndSchema lets XPO create the database and any missing
-                // tables or columns when it connects.
-                session.Connect(DevExpress.Xpo.XpoDefault.GetDataLayer(session.ConnectionString, AutoCreateOption.DatabaseAndSchema));
+                // AutoCreateOption.SchemaAlreadyExists keeps XPO from creating the database or
+                // altering tables or columns when it connects.
+                session.Connect(DevExpress.Xpo.XpoDefault.GetDataLayer(session.ConnectionString, AutoCreateOption.SchemaAlreadyExists));
             }
             catch (Exception)
             {
@@ -120,14 +120,14 @@ namespace AKT3.Classes.Import.Rejnet
                 r.Komentarz = "<RejnetKlienciID>" + n.ID.ToString() + "</RejnetKlienciID>";
 
 
-                if (n.strNazwa1?.Length > 0)
+                if (!string.IsNullOrWhiteSpace(n.strNazwa1))
                 {
 
-                    // Splits on single spaces, so double spaces produce empty parts. With two or
+                    // Splits on spaces, dropping empty parts. With two or
                     // more words the first is the surname and the second the first name, for
                     // example "Kowalski Jan Piotr" becomes Nazwisko=Kowalski, Imie=Jan,
                     // Imie2=Piotr. Words after the third are dropped.
-                    var p = n.strNazwa1.Split(" ".ToCharArray());
+                    var p = n.strNazwa1.Split(" ".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
                     if (p.Length > 1)
                     {
                         r.Nazwisko = p[0];
