@@ -840,13 +840,13 @@ namespace AKT3.Controls
 							plik = p+"_"+s;
 							AKT3.DataBase.Queries queries = new AKT3.DataBase.Queries();
                             queries.Add("SET @a=0");
-                            // The old import of the same file is found by repertory number prefix,
+                            // The old import of the same file is found by its repertory number,
                             // because an earlier import saved this escaped path plus "_" and an id
                             // as numer_repertorium. @a is reset to 0 first so that, when nothing
                             // matches, the deletes target id 0 and not a stale id left from an
                             // earlier batch. If several rows match, @a holds the id from the last
                             // row read.
-                            queries.Add("SELECT @a:=id_czynnosci FROM czynnosc WHERE numer_repertorium LIKE '" + p.Replace("'", "''") + "%'");
+                            queries.Add("SELECT @a:=id_czynnosci FROM czynnosc WHERE LEFT(numer_repertorium, CHAR_LENGTH('" + p.Replace("'", "''") + "_')) = '" + p.Replace("'", "''") + "_' AND SUBSTRING(numer_repertorium, CHAR_LENGTH('" + p.Replace("'", "''") + "_') + 1) REGEXP '^[0-9]+$'");
                             // These deletes, the save queries added below and the rest of the
                             // batch all go to the database in one SExNonQuery call. Re-importing a
                             // file therefore replaces the deed and its fees, links, categories and

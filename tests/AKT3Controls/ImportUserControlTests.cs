@@ -36,7 +36,8 @@ namespace Tests.AKT3Controls
 
         static List<XPCzynnosc> Czynnosci(Session s, string plik)
         {
-            return new XPCollection<XPCzynnosc>(s, CriteriaOperator.Parse("[Numer_repertorium] like ?", plik + "_%"), null).ToList();
+            return new XPCollection<XPCzynnosc>(s, CriteriaOperator.Parse("[Numer_repertorium] like ?", plik + "_%"), null)
+                .Where(c => c.Numer_repertorium.Substring(plik.Length + 1).All(char.IsDigit)).ToList();
         }
 
         static void Usun(string plik)
@@ -157,11 +158,15 @@ namespace Tests.AKT3Controls
             using (var uzytkownik = new Uzytkownik())
             {
                 string plik = Akt(tmp, "import.not");
-                uzytkownik.Plik = plik;
+                string dluzszy = Akt(tmp, "import.not2");
                 var u = new ImportUserControl();
                 long[] id = new long[2];
                 NaFormie(u, () =>
                 {
+                    // a file whose path begins with the other's keeps its deed when the other is imported
+                    uzytkownik.Plik = dluzszy;
+                    Kontrolka<Button>(u, "openAkt").PerformClick();
+                    uzytkownik.Plik = plik;
                     for (int i = 0; i < 2; i++)
                     {
                         Kontrolka<Button>(u, "openAkt").PerformClick();
@@ -174,6 +179,7 @@ namespace Tests.AKT3Controls
                 Assert.NotEqual(id[0], id[1]);
                 using (Session s = NotarisXDB.SesionNew(false, false))
                 {
+                    Assert.Single(Czynnosci(s, dluzszy));
                     XPCzynnosc c = Assert.Single(Czynnosci(s, plik));
                     Assert.Equal(("Umowa sprzedaży lokalu", -5, 3L), (c.Tytul, c.Numer_aktu, c.Id_uslugodawcy));
                     Assert.Empty(new XPCollection<XPOplata>(s, new BinaryOperator("Id_czynnosci", id[0]), null));
@@ -190,6 +196,7 @@ namespace Tests.AKT3Controls
                     Assert.Equal(new[] { true, false }, rodzaje.Select(r => r.CzyNadrzedny));
                 }
                 Usun(plik);
+                Usun(dluzszy);
             }
         }
 
