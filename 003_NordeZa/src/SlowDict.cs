@@ -18,7 +18,7 @@ namespace NordeZa
         /// File names are appended directly to path, so path must end with a separator. InitPath
         /// guarantees this for every path it sets.
         /// </summary>
-        private static string path = PathInstall;
+        private static string path = PathInstall + @"\";
         private static string ekwDir = PathEkw;
 
         // Słowniki
