@@ -70,9 +70,9 @@ namespace NotarisEKW.Dialogs
             // When replacement alters the text, assigning it raises TextChanged again and this
             // handler re-runs on the cleaned value.
             tb.Text = Helpers.RemoveBadChars(tb.Text, "#");
-            // The warning shows whenever the field holds '#' after cleaning, including a '#' that
-            // was already there.
-            if (tb.Text.IndexOf("#") > -1)
+            // The warning shows only when cleaning changed the text; the re-run on the cleaned
+            // value finds nothing to change.
+            if (tb.Text != text)
             {
                 MessageBox.Show("W polu zmieniono niedozwolone znaki na znak '#'");
                 tb.Focus();
