@@ -23,7 +23,7 @@ namespace NotarisEKW.Dialogs
         {
             if (Sprawdz())
             {
-                zapisziZamknijEV(51);
+                zapisziZamknijEV(53);
             }
             else
             {
