@@ -64,6 +64,7 @@ namespace GalbeNex.UserControls.Zadania {
             if (polozenieBudynkuDoWpisuTypDzialka0 != null) {
                 lista = polozenieBudynkuDoWpisuTypDzialka0.ToList();
             }
+            listaRozszerzona.Clear();
             foreach (PolozenieBudynkuDoWpisuTypDzialka0 _budynek in lista) {
                 listaRozszerzona.Add(new BudynekRozszerzony(_budynek));
             }
