@@ -41,6 +41,7 @@ namespace GalbeNex.UserControls.Zadania {
                 lista = _listaDzialek.ToList();
             }
 
+            listaRozszerzona.Clear();
             foreach (PolozenieDzialkiTyp _DZ in lista) {
                 listaRozszerzona.Add(new DzialkaRozszerzona(_DZ));
             }
