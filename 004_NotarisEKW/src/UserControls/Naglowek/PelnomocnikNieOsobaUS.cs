@@ -140,6 +140,10 @@ namespace NotarisEKW.UserControls.Naglowek
                 {
                     regonTB.Text = dos.Regon;
                 }
+                else
+                {
+                    regonTB.Text = "";
+                }
                 krsTB.Text = dos.Pesel;
                 daneAdresoweTypUC1.UstawDane(new DaneAdresoweTyp
                 {
