@@ -31,10 +31,10 @@ namespace NotarisEKW.UserControls.Universal
                     ksiegaWspolobciazona = ksiegaWspolobciazonaUC.Values.ToArray(),
                     numerHipotekiRzhlz = numerHipotekiRZMLZ.Text,
                     pierwszenstwo = pierwszenstwoUC.Values.ToArray(),
-                    rodzajHipoteki = (rodzajHipotekiCB.SelectedItem as SlownikItem).Value,
+                    rodzajHipoteki = (rodzajHipotekiCB.SelectedItem as SlownikItem)?.Value,
                     suma = sumaUC.Value,
                     udzial = udzialUC.ValuesS.ToArray(),
-                    waluta = (walutaCB.SelectedItem as SlownikItem).Value
+                    waluta = (walutaCB.SelectedItem as SlownikItem)?.Value
                 };
             }
             set
