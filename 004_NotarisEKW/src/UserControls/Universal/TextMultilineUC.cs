@@ -89,6 +89,8 @@ namespace NotarisEKW.UserControls.Universal
         public TextMultilineUC(string label, string value = "")
         {
             InitializeComponent();
+            Helpers.FilterCharEvent(valueTB);
+            valueTB.Text = value;
         }
 
         private void valueTB_Validating(object sender, System.ComponentModel.CancelEventArgs e)
