@@ -57,7 +57,7 @@ namespace NotarisEKW.UserControls.Zadania.Common
             if (liczbaNUD.Value > 0)
             {
                 // Either a dictionary pick or free text typed into the combo is accepted.
-                if (pomieszczenieCB.SelectedIndex > -1 || pomieszczenieCB.Text != "")
+                if (pomieszczenieCB.SelectedIndex > 0 || pomieszczenieCB.Text != "")
                 {
                     usunBT.Visible = true;
 
