@@ -150,11 +150,14 @@ namespace NotarisEKW.UserControls.Zadania
             TextBox obj = ((TextBox)sender);
 
             // This handler also runs on TextChanged, so every edit replaces disallowed characters
-            // and shows the warning while a '#' remains.
-            obj.Text = Helpers.RemoveBadChars(obj.Text, "#");
+            // and shows the warning when a replacement was made.
+            string oczyszczony = Helpers.RemoveBadChars(obj.Text, "#");
 
-            if (obj.Text.IndexOf("#") > -1)
+            if (oczyszczony != obj.Text)
             {
+                int poz = obj.SelectionStart;
+                obj.Text = oczyszczony;
+                obj.SelectionStart = Math.Min(poz, oczyszczony.Length);
                 MessageBox.Show("W polu zmieniono niedozwolone znaki na znak '#'");
                 obj.Focus();
             }
