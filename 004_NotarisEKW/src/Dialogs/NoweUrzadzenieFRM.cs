@@ -98,9 +98,9 @@ namespace NotarisEKW.Dialogs
         private void TB_Leave(object sender, EventArgs e)
         {
             TextBox tb = (TextBox)sender;
+            string stary = tb.Text;
             tb.Text = NordeZa.Helpers.RemoveBadChars(tb.Text, "#");
-            // Any '#' triggers this, including one typed by the user.
-            if (tb.Text.IndexOf("#") > -1)
+            if (tb.Text != stary)
             {
                 MessageBox.Show("W polu zmieniono niedozwolone znaki na znak '#'");
                 tb.Focus();

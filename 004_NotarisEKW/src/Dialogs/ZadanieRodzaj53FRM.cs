@@ -183,9 +183,9 @@ namespace NotarisEKW.Dialogs
             string tekstUzytkownika = tb.Text;
             tb.Text = Helpers.RemoveBadChars(tb.Text, "#");
 
-            // RemoveBadChars put '#' in place of each disallowed character, so a '#' here shows
-            // the text was changed.
-            if (tb.Text.IndexOf("#") > -1)
+            // RemoveBadChars put '#' in place of each disallowed character, so a different text
+            // shows the text was changed.
+            if (tb.Text != tekstUzytkownika)
             {
                 MessageBox.Show("W polu zmieniono niedozwolone znaki na znak '#'");
                 tb.Focus();

@@ -380,13 +380,14 @@ namespace NotarisEKW.UserControls
 
         /// <summary>
         /// This is wired to TextChanged, so it runs on every edit, including text set by UstawDane,
-        /// KopiujDane and clearing. The message shows whenever the text holds '#'.
+        /// KopiujDane and clearing. The message shows only when disallowed characters were replaced.
         /// </summary>
         private void TB_Leave(object sender, EventArgs e)
         {
             TextBox t = (TextBox)sender;
+            string stary = t.Text;
             t.Text = Helpers.RemoveBadChars(t.Text, "#");
-            if (t.Text.IndexOf("#") > -1)
+            if (t.Text != stary)
             {
                 MessageBox.Show("W polu zmieniono niedozwolone znaki na znak '#'");
                 t.Focus();

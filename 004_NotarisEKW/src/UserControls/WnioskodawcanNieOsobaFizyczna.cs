@@ -420,10 +420,10 @@ namespace NotarisEKW.UserControls
         private void TB_Leave(object sender, EventArgs e)
         {
             TextBox textBox = (TextBox)sender;
+            string stary = textBox.Text;
             textBox.Text = Helpers.RemoveBadChars(textBox.Text, "#");
 
-            // This checks for any '#', so text that already contained '#' also shows the message.
-            if (textBox.Text.IndexOf("#")>-1)
+            if (textBox.Text != stary)
             {
                 // informuj użytkownika, że zmieniono znak
                 MessageBox.Show("W polu zmieniono niedozwolone znaki na znak '#'");

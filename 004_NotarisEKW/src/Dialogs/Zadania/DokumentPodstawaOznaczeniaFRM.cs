@@ -99,14 +99,15 @@ namespace NotarisEKW.Dialogs.Zadania
         }
 
         /// <summary>
-        /// Runs on every text change. Any '#' left, including one the user typed, triggers the
+        /// Runs on every text change. Only a replacement of disallowed characters triggers the
         /// warning and refocuses the box.
         /// </summary>
         private void TB_Leave(object sender, EventArgs e)
         {
             TextBox tb = (TextBox)sender;
+            string stary = tb.Text;
             tb.Text = Helpers.RemoveBadChars(tb.Text, "#");
-            if (tb.Text.IndexOf("#") > -1)
+            if (tb.Text != stary)
             {
                 MessageBox.Show("W polu zmieniono niedozwolone znaki na znak '#'");
                 tb.Focus();

@@ -194,15 +194,15 @@ namespace NotarisEKW.Dialogs.Zadania
             e = Helpers.PassProperChars(e);          
         }
         /// <summary>
-        /// This is wired to TextChanged, so it runs on every edit. The message appears whenever the
-        /// text contains '#', including a '#' that was already there.
+        /// This is wired to TextChanged, so it runs on every edit. The message appears only when
+        /// disallowed characters were replaced.
         /// </summary>
         private void TB_Leave(object sender, EventArgs e)
         {
             TextBox tb = (TextBox)sender;
-           
+            string stary = tb.Text;
             tb.Text = Helpers.RemoveBadChars(tb.Text,"#"); 
-            if (tb.Text.IndexOf("#") > -1)
+            if (tb.Text != stary)
             {
                 MessageBox.Show("W polu zmieniono niedozwolone znaki na znak '#'");
                 tb.Focus();

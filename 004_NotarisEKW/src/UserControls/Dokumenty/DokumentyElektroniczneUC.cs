@@ -266,8 +266,9 @@ namespace NotarisEKW.UserControls.Dokumenty
         private void TB_Leave(object sender, EventArgs e)
         {
             TextBox control = (TextBox)sender;
+            string stary = control.Text;
             control.Text = Helpers.RemoveBadChars(control.Text, "#");
-            if (control.Text.IndexOf("#") > -1)
+            if (control.Text != stary)
             {
                 MessageBox.Show("W polu zmieniono niedozwolone znaki na znak '#'");
                 control.Focus();

@@ -78,14 +78,14 @@ namespace NotarisEKW.UserControls.Naglowek
 
         /// <summary>
         /// This is wired to TextChanged on the name and seat boxes, so it runs on every edit. The
-        /// warning appears whenever the text contains '#', whatever the cause.
+        /// warning appears only when disallowed characters were replaced.
         /// </summary>
         private void TB_Leave(object sender, EventArgs e)
         {
             TextBox tb = (TextBox)sender;
             string s = tb.Text;
             tb.Text = Helpers.RemoveBadChars(tb.Text, "#");
-            if (tb.Text.IndexOf("#") > -1)
+            if (tb.Text != s)
             {
                 MessageBox.Show("W polu zmieniono niedozwolone znaki na znak '#'");
                 tb.Focus();

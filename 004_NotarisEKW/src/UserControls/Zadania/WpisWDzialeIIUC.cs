@@ -382,11 +382,11 @@ namespace NotarisEKW.UserControls.Zadania
 
         private void TB_Leave(object sender, EventArgs e)
         {
-            // Any '#' left afterwards shows the message and returns focus to the field, including
-            // a '#' the user typed.
+            // A replacement shows the message and returns focus to the field.
             var tb = (TextBox) sender;
+            var stary = tb.Text;
             tb.Text = NordeZa.Helpers.RemoveBadChars(tb.Text, "#");
-            if (tb.Text.IndexOf("#") > -1)
+            if (tb.Text != stary)
             {
                 MessageBox.Show("W polu zmieniono niedozwolone znaki na znak '#'");
                 tb.Focus();

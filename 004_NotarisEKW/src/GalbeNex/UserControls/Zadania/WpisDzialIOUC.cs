@@ -403,15 +403,15 @@ namespace GalbeNex.UserControls.Zadania
 
         /// <summary>
         /// The designer also wires this to TextChanged, so it runs on every edit, not just on
-        /// leaving the box. Any '#' left in the text, including one the user typed, shows the
-        /// message and keeps focus.
+        /// leaving the box. The message shows and focus stays only when the text was changed.
         /// </summary>
         private void TB_Leave(object sender, EventArgs e)
         {
             TextBox tb = (TextBox)sender;
+            string stary = tb.Text;
             tb.Text = Helpers.RemoveBadChars(tb.Text, "#");
 
-            if (tb.Text.IndexOf("#") > -1)
+            if (tb.Text != stary)
             {
                 MessageBox.Show("W polu zmieniono niedozwolone znaki na znak '#'");
                 tb.Focus();

@@ -175,8 +175,8 @@ namespace NotarisEKW.UserControls.Zadania.Common
         }
 
         /// <summary>
-        /// Wired to TextChanged of nazwaTB and siedzibaTB. The message depends on any '#' being
-        /// present, not on a change, so it reappears on every edit while a '#' remains.
+        /// Wired to TextChanged of nazwaTB and siedzibaTB. The message shows only when disallowed
+        /// characters were replaced.
         /// </summary>
         private void TB_Leave(object sender, EventArgs e)
         {
@@ -186,7 +186,7 @@ namespace NotarisEKW.UserControls.Zadania.Common
             test.Text = NordeZa.Helpers.RemoveBadChars(test.Text, "#");
 
 
-            if (test.Text.IndexOf("#") > -1)
+            if (test.Text != talt)
             {
                 System.Windows.Forms.MessageBox.Show("W polu zmieniono niedozwolone znaki na znak '#'");
                 test.Focus();

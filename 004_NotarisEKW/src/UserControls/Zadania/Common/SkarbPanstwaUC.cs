@@ -155,8 +155,8 @@ namespace NotarisEKW.UserControls.Zadania.Common
         }
 
         /// <summary>
-        /// Runs on TextChanged of the name, seat and role boxes. Any '#' in the result shows the
-        /// message, even one the user typed.
+        /// Runs on TextChanged of the name, seat and role boxes. Only a replacement of disallowed
+        /// characters shows the message.
         /// </summary>
         private void TB_Leave(object sender, EventArgs e)
         {
@@ -164,7 +164,7 @@ namespace NotarisEKW.UserControls.Zadania.Common
             var stary = TB.Text;
             TB.Text = Helpers.RemoveBadChars(TB.Text, "#");
 
-            if (TB.Text.IndexOf("#") > -1)
+            if (TB.Text != stary)
             {
                 MessageBox.Show("W polu zmieniono niedozwolone znaki na znak '#'");
                 TB.Focus();

@@ -282,15 +282,15 @@ namespace NotarisEKW.UserControls.Zadania.Common
         }
 
         /// <summary>
-        /// Wired to TextChanged, so it runs on every edit. Any '#' in the field, typed or
-        /// substituted, shows the message and refocuses the box.
+        /// Wired to TextChanged, so it runs on every edit. A substitution shows the message and
+        /// refocuses the box.
         /// </summary>
         private void TB_Leave(object sender, EventArgs e)
         {
             TextBox senderObj = (TextBox)sender;
             string s = senderObj.Text;
             senderObj.Text = Helpers.RemoveBadChars(senderObj.Text, "#");
-            if (senderObj.Text.IndexOf("#") > -1)
+            if (senderObj.Text != s)
             {
                 MessageBox.Show("W polu zmieniono niedozwolone znaki na znak '#'");
                 senderObj.Focus();

@@ -71,7 +71,7 @@ namespace NotarisEKW.UserControls.Zadania.Common
             TextBox senderObj = (TextBox)sender;
             string s = senderObj.Text;           
             senderObj.Text = Helpers.RemoveBadChars(senderObj.Text,"#");
-            if (senderObj.Text.IndexOf("#") > -1)
+            if (senderObj.Text != s)
             {
                 MessageBox.Show("W polu zmieniono niedozwolone znaki na znak '#'");
                 senderObj.Focus();

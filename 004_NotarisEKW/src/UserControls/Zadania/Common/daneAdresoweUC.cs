@@ -221,8 +221,9 @@ namespace NotarisEKW.UserControls.Zadania.Common
         private void TB_Leave(object sender, EventArgs e)
         {
             TextBox targetTB = ((TextBox)sender);
+            string stary = targetTB.Text;
             targetTB.Text = Helpers.RemoveBadChars(targetTB.Text, "#");
-            if (targetTB.Text.IndexOf("#") > -1)
+            if (targetTB.Text != stary)
             {
                 MessageBox.Show("W polu zmieniono niedozwolone znaki na znak '#'");
                 targetTB.Focus();
