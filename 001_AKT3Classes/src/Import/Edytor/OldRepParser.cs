@@ -105,7 +105,8 @@ namespace AKT3.Classes
             {
                 string klucz = plik.Replace("\\", "\\\\");
                 using (Session s = NotarisXDB.SesionNew(false, false))
-                    if (s.FindObject<XPCzynnosc>(CriteriaOperator.Parse("[Numer_repertorium] like ?", klucz + "_%")) != null)
+                    if (new XPCollection<XPCzynnosc>(s, CriteriaOperator.Parse("[Numer_repertorium] like ?", klucz + "_%"), null)
+                        .Any(cz => cz.Numer_repertorium.StartsWith(klucz + "_") && cz.Numer_repertorium.Substring(klucz.Length + 1).All(char.IsDigit)))
                         continue;
                 OldRepData d = ParseOld(plik);
                 var c = new CzynnoscRepertorium();
