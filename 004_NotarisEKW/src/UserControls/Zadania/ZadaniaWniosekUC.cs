@@ -333,6 +333,7 @@ namespace NotarisEKW.UserControls.Zadania
             {
                 listaZadan = new List<ZadanieDoWnioskuNotariuszaTyp>();
             }
+            listaZadanRozszerzonych.Clear();
             foreach (ZadanieDoWnioskuNotariuszaTyp item in listaZadan)
             {
                 listaZadanRozszerzonych.Add(new ZadanieRozszerzony(item));
