@@ -20,11 +20,11 @@ namespace NordeZa
         /// Sends one application with its electronic documents to the registry service and always
         /// returns a Wynik, never throws; any failure is folded into a single validation error.
         /// </summary>
-        public Wynik Send(string _webserviceAddress, X509Certificate2 _cert, Wniosek wnios, DokumentElektroniczny[] dokEl)
+        public Wynik Send(string _webserviceAddress, X509Certificate2 _cert, Wniosek wniosek, DokumentElektroniczny[] dokEl)
         {
             webserviceAddress = _webserviceAddress;           
             cert = _cert;
-            Wynik wszyny = new Wynik();
+            Wynik wynik = new Wynik();
 
             NordeZa.ms.ImportWnioskuService proxy = new NordeZa.ms.ImportWnioskuService();
 
@@ -42,9 +42,9 @@ namespace NordeZa
                 // the returned Wynik reaches the caller.
                 string identyfikatorWnioskuK = "0";
                 
-                // If this throws, wszyny is still the empty Wynik from above, so the catch fills a
+                // If this throws, wynik is still the empty Wynik from above, so the catch fills a
                 // fresh object rather than a partial reply.
-                wszyny = proxy.ImportujWniosek(ref identyfikatorWnioskuK, wnios, dokEl);
+                wynik = proxy.ImportujWniosek(ref identyfikatorWnioskuK, wniosek, dokEl);
                 proxy.Dispose();
                 
             }
@@ -52,15 +52,15 @@ namespace NordeZa
             {
                 // Replaces any earlier error list with exactly one entry carrying code 1 and the
                 // exception message.
-                wszyny.bledyWalidacji = new BladWalidacji[1];
-                wszyny.bledyWalidacji[0] = new BladWalidacji();
-                wszyny.bledyWalidacji[0].kodBledu = 1;
-                wszyny.bledyWalidacji[0].opisBledu = ex.Message;
+                wynik.bledyWalidacji = new BladWalidacji[1];
+                wynik.bledyWalidacji[0] = new BladWalidacji();
+                wynik.bledyWalidacji[0].kodBledu = 1;
+                wynik.bledyWalidacji[0].opisBledu = ex.Message;
                 // Spaces out the dots of the source name, so "System.Net" becomes "System . Net".
-                wszyny.bledyWalidacji[0].sciezka = ex.Source.Replace(".", " . ");
+                wynik.bledyWalidacji[0].sciezka = ex.Source.Replace(".", " . ");
                 proxy.Dispose();
             }
-            return wszyny;
+            return wynik;
             
         }
     }

@@ -61,9 +61,9 @@ namespace NordeZa.WnioskiStorage
                         appFolder + @"\ekw", appMainFolder + @"\eKw", appMainFolder + @"\ekw", @"C:\dravolia\eKW", @"C:\dravolia\ekw"
                         };
 
-                    foreach (string DD in possibles)
+                    foreach (string folder in possibles)
                     {
-                        string nf = DD + @"\App.cfg";
+                        string nf = folder + @"\App.cfg";
 
                         if (File.Exists(nf))
                         {
