@@ -45,7 +45,7 @@ namespace AKT3.Classes.GiiF
         {
             var rows = new List<CrewanRow>();
 
-            // 1️⃣ Clipboard must contain text
+            // Clipboard must contain text
             if (!Clipboard.ContainsText())
                 return rows;
 
@@ -56,7 +56,7 @@ namespace AKT3.Classes.GiiF
 
             XDocument doc;
 
-            // 2️⃣ Try parse XML 2 rows kopied from Crewan App as xml
+            // Try to parse the rows copied from the Crewan app as XML
             try
             {
                 doc = XDocument.Parse(clipboardContent);
@@ -67,7 +67,7 @@ namespace AKT3.Classes.GiiF
             }
 
 
-            // 4️⃣ Iterate rows
+            // Iterate rows
             foreach (var rowElement in doc.Descendants())
             {
                 if (rowElement.Name.LocalName != "rekord")
@@ -101,7 +101,7 @@ namespace AKT3.Classes.GiiF
         /// Links each row to the first transaction whose XML contains a NumerRepertorium element
         /// equal to StrRepAO. The result for every row goes into one log entry written at the end.
         /// </summary>
-        public void Update(List<CrewanRow> list, List<XPGiifTransakcja> transkcje, bool save = true)
+        public void Update(List<CrewanRow> list, List<XPGiifTransakcja> transakcje, bool save = true)
         {
             string log = "Import Crewan Start\r\n";
             foreach (var el in list)
@@ -109,14 +109,14 @@ namespace AKT3.Classes.GiiF
                 // Rows without an original repertory number are skipped and not logged.
                 if (!string.IsNullOrWhiteSpace(el.StrRepAO))
                 {
-                    string logLog = $@"Data={el.DtData.ToStringPL(false)};RepN={el.StrRepN};RepOryginal={el.StrRepAO};RepWypis={el.StrRepAW};";
+                    string logLine = $@"Data={el.DtData.ToStringPL(false)};RepN={el.StrRepN};RepOryginal={el.StrRepAO};RepWypis={el.StrRepAW};";
                     // The repertory number is matched as raw text inside the XML, so the stored
                     // value must match it exactly, character for character.
-                    var tr = transkcje.Where(t => t.TransakcjaXml?.Contains($">{el.StrRepAO}</NumerRepertorium>") == true).FirstOrDefault();
+                    var tr = transakcje.Where(t => t.TransakcjaXml?.Contains($">{el.StrRepAO}</NumerRepertorium>") == true).FirstOrDefault();
                     if (tr?.Oid > 0)
                     {
-                        logLog += "CzynoscId=" + (tr?.CzynnoscId > 0 ? tr.CzynnoscId.ToString() : "NOT_FOUND") + ";";
-                        logLog += $"GiifTransakcjaId={tr.Oid};";
+                        logLine += "CzynoscId=" + (tr?.CzynnoscId > 0 ? tr.CzynnoscId.ToString() : "NOT_FOUND") + ";";
+                        logLine += $"GiifTransakcjaId={tr.Oid};";
 
                         el.NotarisIdTransakcji = tr.Oid;
                         el.NotarisIdCzynnosci = tr.CzynnoscId;
@@ -128,9 +128,9 @@ namespace AKT3.Classes.GiiF
                             // later statuses are logged as CONFLICT.
                             if (tr.Status <= StatusKartyTransakcji.Wczytano)
                             {
-                                var notransaction = (tr.Transakcja as TrNotarialna.TrNotarialna);
-                                logLog += "Result=OK;";
-                                notransaction.NrCrewan = el.StrRepN;
+                                var trNotarialna = (tr.Transakcja as TrNotarialna.TrNotarialna);
+                                logLine += "Result=OK;";
+                                trNotarialna.NrCrewan = el.StrRepN;
                                 tr.NumerRepN = el.StrRepN;
                                 // With save false the change stays in memory only, which allows a
                                 // dry run.
@@ -141,17 +141,17 @@ namespace AKT3.Classes.GiiF
                             }
                             else
                             {
-                                logLog += "Result=CONFLICT;Msg=Przypisywanie tylko do Nowych Transakcji. Transakcja ma status " + tr.Status.ToStringName() + ";";
+                                logLine += "Result=CONFLICT;Msg=Przypisywanie tylko do Nowych Transakcji. Transakcja ma status " + tr.Status.ToStringName() + ";";
                             }
                         }
                         else
-                            logLog += "Result=ERROR;Msg=Brak przypisania, przypisanie tylko w aktualnym schemacie xml xsd obecnie " + tr.Rodzaj.ToString();
+                            logLine += "Result=ERROR;Msg=Brak przypisania, przypisanie tylko w aktualnym schemacie xml xsd obecnie " + tr.Rodzaj.ToString();
                     }
                     else
-                        logLog += "Result=NOT_FOUND;";
+                        logLine += "Result=NOT_FOUND;";
 
-                    logLog += "\r\n";
-                    log += logLog;
+                    logLine += "\r\n";
+                    log += logLine;
 
                 }
 
@@ -174,48 +174,48 @@ namespace AKT3.Classes.GiiF
             {
                 if (!string.IsNullOrWhiteSpace(el.StrRepAO))
                 {
-                    string logLog = $@"Data={el.DtData.ToStringPL(false)};RepN={el.StrRepN};RepOryginal={el.StrRepAO};RepWypis={el.StrRepAW};";
+                    string logLine = $@"Data={el.DtData.ToStringPL(false)};RepN={el.StrRepN};RepOryginal={el.StrRepAO};RepWypis={el.StrRepAW};";
                     var czn = XPCzynnosc.FromNumerRepertorium(el.StrRepAO, session);
                     // Requires an act ID greater than zero and a non-empty repertory number.
                     if (czn?.Id_czynnosci > 0 && czn.Numer_repertorium?.Length > 0)
                     {
 
                         el.NotarisIdCzynnosci = czn.Id_czynnosci;
-                        logLog += $"CzynoscId={czn.Id_czynnosci};";
+                        logLine += $"CzynoscId={czn.Id_czynnosci};";
 
 
                         var tr = XPGiifTransakcja.FindByIdCzynnosci(czn.Id_czynnosci, session);
                         if (tr?.Oid > 0)
                         {
 
-                            logLog += $"GiifTransakcjaId={tr.Oid};";
+                            logLine += $"GiifTransakcjaId={tr.Oid};";
 
                             el.NotarisIdTransakcji = tr.Oid;
                             el.NotarisIdCzynnosci = czn.Id_czynnosci;
 
                             if (tr?.Transakcja?.Rodzaj == RodzajKartyTransakcji.Notarialna2)
                             {
-                                var notransaction = (tr.Transakcja as TrNotarialna.TrNotarialna);
+                                var trNotarialna = (tr.Transakcja as TrNotarialna.TrNotarialna);
 
 
-                                logLog += "Result=ERROR;Msg=Brak przypidania, przypisanie tylko w aktualnym schemacie xml xsd obecnie " + tr.Rodzaj.ToString();
+                                logLine += "Result=ERROR;Msg=Brak przypidania, przypisanie tylko w aktualnym schemacie xml xsd obecnie " + tr.Rodzaj.ToString();
 
                                 // The register number is saved at once, for Notarialna2
                                 // transactions only.
-                                notransaction.NrCrewan = el.StrRepN;
+                                trNotarialna.NrCrewan = el.StrRepN;
                                 tr.NumerRepN = el.StrRepN;
                                 tr.Save();
                             }
                             else
-                                logLog += "Result=ERROR;Msg=Brak przypidania, przypisanie tylko w aktualnym schemacie xml xsd obecnie " + tr.Rodzaj.ToString();
+                                logLine += "Result=ERROR;Msg=Brak przypidania, przypisanie tylko w aktualnym schemacie xml xsd obecnie " + tr.Rodzaj.ToString();
                         }
                         else
-                            logLog += "GiifTransakcjaId=NOT_FOUND;Result=NOT_FOUND;";
+                            logLine += "GiifTransakcjaId=NOT_FOUND;Result=NOT_FOUND;";
 
 
                     }
                     else
-                        logLog += "Result=NOT_FOUND;";
+                        logLine += "Result=NOT_FOUND;";
 
 
                 }

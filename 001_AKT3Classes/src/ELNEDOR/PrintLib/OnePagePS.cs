@@ -96,7 +96,7 @@ namespace ELNEDOR.PrintLib
 					}
 
 					// In columns the tallest child sets the used height; rows mirror this for
-					// width at 117.
+					// width below.
 					if (hchild < p.Height)
 						hchild = p.Height;
 

@@ -215,7 +215,7 @@ namespace AKT3.Classes.GiiF.Ankieta
 
             dex.Save(plik, DexDocxGenerationMode.Docx);
 
-            checkOpenFIle(plik);
+            checkOpenFile(plik);
         }
     }
 }

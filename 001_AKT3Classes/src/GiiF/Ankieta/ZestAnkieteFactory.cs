@@ -11,38 +11,38 @@ namespace AKT3.Classes.GiiF.Ankieta
 
         public static ZestAnkietaBase Create(System.DateTime dataOd, System.DateTime dataDo)
         {
-            ZestAnkietaBase a = null;
+            ZestAnkietaBase zestawienie = null;
 
             // Period start alone picks the questionnaire version; a range spanning the cut-off
             // date uses the newer one.
             if (dataOd >= new System.DateTime(2025, 10, 01))
             {
-                a = new ZestAnkieta1();
+                zestawienie = new ZestAnkieta1();
             } else 
             {
-                a = new ZestAnkieta();
+                zestawienie = new ZestAnkieta();
             }
 
             // Returns null when the user declines the default template or it is missing too;
             // callers must handle null.
-            if (!File.Exists(a.SzablonFull))
+            if (!File.Exists(zestawienie.SzablonFull))
             {
                 if (MessageBox.Show("Wczytać domyslny plik szablonu ?", "Uwaga !!! Brak zdefiniowanego szablonu dla ankiety.", MessageBoxButtons.YesNo)==DialogResult.No)
                 {
                     return null;
                 } else
                 {
-                    a.SzablonFull = Application.StartupPath + "\\szablony_wydruku\\" + a.Szablon;
-                    if(!File.Exists(a.SzablonFull)) {
+                    zestawienie.SzablonFull = Application.StartupPath + "\\szablony_wydruku\\" + zestawienie.Szablon;
+                    if(!File.Exists(zestawienie.SzablonFull)) {
                         return null;
                     }
                 }
             }
 
-            a.Od = dataOd;
-            a.Do = dataDo;
+            zestawienie.Od = dataOd;
+            zestawienie.Do = dataDo;
 
-            return a;
+            return zestawienie;
         }
     }
 }

@@ -55,7 +55,7 @@ namespace AKT3.Classes.GiiF.Ankieta
 
 			}
 
-			internal void checkOpenFIle(string fileName)
+			internal void checkOpenFile(string fileName)
 			{
 				// The file is opened only when the user answers Yes and the file exists.
 				if (MessageBox.Show(fileName, "Plik zapisany, otworzyć?", MessageBoxButtons.YesNo) == DialogResult.Yes && System.IO.File.Exists(fileName))
@@ -137,7 +137,7 @@ namespace AKT3.Classes.GiiF.Ankieta
 
 
 			doc.Save(file, DexDocxGenerationMode.Docx);
-			checkOpenFIle(file);
+			checkOpenFile(file);
 
 
 

@@ -15,7 +15,7 @@ namespace AKT3.Classes.GiiF.TrNotarialna
     {
         public ZleceniodawcaBase Zleceniodawca { get; set; } = new ZleceniodawcaOsFizyczna();
 
-        internal Notarialna.TDanePodmiotu ToXmlTDanePormiotu()
+        internal Notarialna.TDanePodmiotu ToXmlTDanePodmiotu()
         {
             var res = new Notarialna.TDanePodmiotu();
             res.Charakter = Zleceniodawca.Charakter?.Value;
@@ -27,7 +27,7 @@ namespace AKT3.Classes.GiiF.TrNotarialna
             return res;
         }
 
-        internal void FromXmlTDanePormiotu(Notarialna.TDanePodmiotu d)
+        internal void FromXmlTDanePodmiotu(Notarialna.TDanePodmiotu d)
         {
             if (d.Item is Notarialna.TOsobaPrawna tp)
             {

@@ -120,7 +120,7 @@ namespace AKT3.Classes.GiiF.TrNotarialna {
 			}
 			res.DanePodmiotu = new Notarialna.TDanePodmiotu[this.DanePodmiotu.Count];
 			for (int i = 0; i < DanePodmiotu.Count; i++) {
-				res.DanePodmiotu[i] = DanePodmiotu[i].ToXmlTDanePormiotu();
+				res.DanePodmiotu[i] = DanePodmiotu[i].ToXmlTDanePodmiotu();
 			}
 			return res;
 		}
@@ -144,7 +144,7 @@ namespace AKT3.Classes.GiiF.TrNotarialna {
 			if (p.DanePodmiotu != null) {
 				foreach (var dp in p.DanePodmiotu) {
 					DanePodmiotu dpRes = new DanePodmiotu();
-					dpRes.FromXmlTDanePormiotu(dp);
+					dpRes.FromXmlTDanePodmiotu(dp);
 					this.DanePodmiotu.Add(dpRes);
 				}
 			}
@@ -398,13 +398,13 @@ namespace AKT3.Classes.GiiF.TrNotarialna {
 		/// anything else maps to the "Inne" value.
 		/// </summary>
 		public void RodzajDokumentuFromStr(string rodzaj) {
-			string rod = "";
+			string kod = "";
 			if (new List<string>(RodzajDokumentuTozsamosciEnum.Paszport.GetDBValues()).Contains(rodzaj)) {
-				rod = rodzaj;
+				kod = rodzaj;
 			} else {
-				rod = RodzajDokumentuTozsamosciEnum.Inne.ToDBVal();
+				kod = RodzajDokumentuTozsamosciEnum.Inne.ToDBVal();
 			}
-			this.RodzajDokumentu = GiiFDict.Notarialny.FindValueDesc(() => RodzajDokumentu, rod);
+			this.RodzajDokumentu = GiiFDict.Notarialny.FindValueDesc(() => RodzajDokumentu, kod);
 		}
 
 		public OsobaFizyczna Clone() {

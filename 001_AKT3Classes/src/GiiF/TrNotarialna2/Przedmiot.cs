@@ -58,7 +58,7 @@ namespace AKT3.Classes.GiiF.TrNotarialna2
             }
             res.DanePodmiotu = new Notarialna2.TDanePodmiotu[this.DanePodmiotu.Count];
             for (int i = 0; i < DanePodmiotu.Count; i++) {
-                res.DanePodmiotu[i] = DanePodmiotu[i].ToXmlTDanePormiotu();
+                res.DanePodmiotu[i] = DanePodmiotu[i].ToXmlTDanePodmiotu();
             }
             return res;
         }
@@ -78,7 +78,7 @@ namespace AKT3.Classes.GiiF.TrNotarialna2
             if (p.DanePodmiotu != null) {
                 foreach (var dp in p.DanePodmiotu) {
                     DanePodmiotu dpRes = new DanePodmiotu();
-                    dpRes.FromXmlTDanePormiotu(dp);
+                    dpRes.FromXmlTDanePodmiotu(dp);
                     this.DanePodmiotu.Add(dpRes);
                 }
             }
@@ -289,13 +289,13 @@ namespace AKT3.Classes.GiiF.TrNotarialna2
         }
 
         public void RodzajDokumentuFromStr(string rodzaj) {
-            string rod = "";
+            string kod = "";
             if (new List<string>(RodzajDokumentuTozsamosciEnum.Paszport.GetDBValues()).Contains(rodzaj)) {
-                rod = rodzaj;
+                kod = rodzaj;
             } else {
-                rod = RodzajDokumentuTozsamosciEnum.Inne.ToDBVal();
+                kod = RodzajDokumentuTozsamosciEnum.Inne.ToDBVal();
             }
-            this.RodzajDokumentu = GiiFDict.Notarialny1.FindValueDesc(() => RodzajDokumentu, rod);
+            this.RodzajDokumentu = GiiFDict.Notarialny1.FindValueDesc(() => RodzajDokumentu, kod);
         }
 
     }
@@ -335,7 +335,7 @@ namespace AKT3.Classes.GiiF.TrNotarialna2
     {
         public ZleceniodawcaBase Zleceniodawca { get; set; } = new ZleceniodawcaOsFizyczna();
 
-        internal Notarialna2.TDanePodmiotu ToXmlTDanePormiotu()
+        internal Notarialna2.TDanePodmiotu ToXmlTDanePodmiotu()
         {
             var res = new Notarialna2.TDanePodmiotu();
             res.Charakter = Zleceniodawca.Charakter?.Value;
@@ -347,7 +347,7 @@ namespace AKT3.Classes.GiiF.TrNotarialna2
             return res;
         }
 
-        internal void FromXmlTDanePormiotu(Notarialna2.TDanePodmiotu d)
+        internal void FromXmlTDanePodmiotu(Notarialna2.TDanePodmiotu d)
         {
             if (d.Item is Notarialna2.TOsobaPrawna tp)
             {

@@ -248,7 +248,7 @@ namespace AKT3.Classes.XPO.Database
         {
             get
             {
-                var LL = "";
+                var searchText = "";
                 var searches = new System.Collections.Generic.List<string>(50);
                 searches.Add(Data.ToString("yyyy-MM-dd"));
                 searches.Add(Identyfikator);
@@ -274,9 +274,9 @@ namespace AKT3.Classes.XPO.Database
                 {
                     var s = search?.Trim();
                     if (s != null && s.Length > 2)
-                        LL += s + " ";
+                        searchText += s + " ";
                 }
-                return LL;
+                return searchText;
             }
         }
         [IndexedAttribute(Name = "iUslugodawcaId_GiifTransakcja")]
@@ -356,8 +356,8 @@ namespace AKT3.Classes.XPO.Database
         }
         public RodzajKartyTransakcji Rodzaj
         {
-            get { return frodzaj; }
-            set { SetPropertyValue(nameof(Rodzaj), ref frodzaj, value); }
+            get { return fRodzaj; }
+            set { SetPropertyValue(nameof(Rodzaj), ref fRodzaj, value); }
         }
         [Size(-1)]
         public String TransakcjaXml
@@ -427,7 +427,7 @@ namespace AKT3.Classes.XPO.Database
         private long fKorygowanaId;
         private XPGiifTransakcja fKorygowana;
         private StatusKartyTransakcji fStatus;
-        private RodzajKartyTransakcji frodzaj;
+        private RodzajKartyTransakcji fRodzaj;
         private bool? dlaGiif;
         private string fNumerRepN;
         private string fIdentyfikator = "";

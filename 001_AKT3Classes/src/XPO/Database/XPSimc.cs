@@ -104,8 +104,7 @@ namespace AKT3.Classes.XPO.Database
 
         public static List<XPSimc> GetAll(Session s)
         {
-            XPCollection<XPSimc> collection = new XPCollection<XPSimc>(s);
-            return collection.ToList();
+            return new XPCollection<XPSimc>(s).ToList();
         }
 
         /// <summary>
@@ -123,8 +122,7 @@ namespace AKT3.Classes.XPO.Database
             sortProps.Add(new SortProperty("Oid", DevExpress.Xpo.DB.SortingDirection.Ascending));
             sortProps.Add(new SortProperty("AktywneOd", DevExpress.Xpo.DB.SortingDirection.Ascending));
 
-            XPCollection<XPSimc> xPCollection = new XPCollection<XPSimc>(s, CriteriaOperator.Parse(filter), sortProps);
-            return xPCollection.ToList();
+            return new XPCollection<XPSimc>(s, CriteriaOperator.Parse(filter), sortProps).ToList();
         }
 
         /// <summary>
@@ -456,11 +454,11 @@ namespace AKT3.Classes.XPO.Database
                     var xPSimcsFound = xPSimcsActive.FindAll(x => x.Kod == xPSimc.Kod).FindAll(x => x.NazwaIdx == xPSimc.NazwaIdx);
                     if (xPSimcsFound.Count > 0)
                     {
-                        foreach (var xx in xPSimcsFound)
+                        foreach (var xPSimcFound in xPSimcsFound)
                         {
-                            xx.StanNa = dateNow;
-                            xx.AktywneDo = Vars.GetMaxDateTime();
-                            xPSimcs.Add(xx);
+                            xPSimcFound.StanNa = dateNow;
+                            xPSimcFound.AktywneDo = Vars.GetMaxDateTime();
+                            xPSimcs.Add(xPSimcFound);
                         }
                     }
                     else
@@ -511,8 +509,7 @@ namespace AKT3.Classes.XPO.Database
             sortProps.Add(new SortProperty(nameof(StanNa), DevExpress.Xpo.DB.SortingDirection.Ascending));
             sortProps.Add(new SortProperty(nameof(Nazwa), DevExpress.Xpo.DB.SortingDirection.Ascending));
             sortProps.Add(new SortProperty(nameof(Oid), DevExpress.Xpo.DB.SortingDirection.Ascending));
-            XPCollection<XPSimc> xPSimcs = new XPCollection<XPSimc>(s, CriteriaOperator.Parse(filter, kod), sortProps);
-            return xPSimcs.ToList();
+            return new XPCollection<XPSimc>(s, CriteriaOperator.Parse(filter, kod), sortProps).ToList();
         }
 
         /// <summary>
