@@ -60,8 +60,8 @@ namespace AKT3.Controls
                 // Only the AI tab yields this lite conversion. Returns null when no row is
                 // selected.
                 if (importTabControl.SelectedTab != czynnoscImportAiTabPage) return null;
-                var z = importyAiGridView.GetSelectedFirst<AKT3.Classes.XPO.Database.XPCC2AiActivity>();
-                return z?.ToRepertoriumOperationDataLite();
+                var activity = importyAiGridView.GetSelectedFirst<AKT3.Classes.XPO.Database.XPCC2AiActivity>();
+                return activity?.ToRepertoriumOperationDataLite();
             }
         }
 
@@ -501,9 +501,9 @@ namespace AKT3.Controls
 						{
 							oid.Load();
 							// Backslashes are doubled so the path survives as a literal in the SQL
-							// built from it. Both the LIKE prefix and the stored file key use this
-							// escaped form.
-							string p = openFileDialog.FileName.Replace("\\","\\\\");
+							// built from it. Both the lookup of an earlier import and the stored
+							// file key use this escaped form.
+							string sciezka = openFileDialog.FileName.Replace("\\","\\\\");
 							repertorium.Dane.ZnacznikCzasu = System.DateTime.Now;
 							repertorium.Dane.Status = AKT3.Classes.BasicData.StatusCzynnosci.Typ.Zatwierdzony;
 							// An id that cannot be converted is ignored, and IdUslugodawcy keeps
@@ -514,15 +514,15 @@ namespace AKT3.Controls
 								repertorium.Dane.Tytul = data.Tytul.Trim();
 							for(int i =0;i<data.Osoby.Count;i++)
 							{
-								AKT3.Classes.Osoba tmp = (AKT3.Classes.Osoba)data.Osoby[i];
+								AKT3.Classes.Osoba osoba = (AKT3.Classes.Osoba)data.Osoby[i];
 								repertorium.Klienci.Add(
 									new AKT3.Classes.DataBase.KlientArchiwum
 									{
 										IdKlienta = 0,
 										Typ = "01",
-										Imie = tmp.Imie.Trim(),
-										Nazwisko = tmp.Nazwisko.Trim(),
-										DodatkoweInformacje = tmp.Info.Trim(),
+										Imie = osoba.Imie.Trim(),
+										Nazwisko = osoba.Nazwisko.Trim(),
+										DodatkoweInformacje = osoba.Info.Trim(),
 										Walidacja = "?"
 									}
 								);
@@ -832,12 +832,12 @@ namespace AKT3.Controls
 
 							string plik = "";
 							string s = oid.IdCzynnosci.ToString();
-							// This keeps the stored key within 255 characters. With id "1234", p
+							// This keeps the stored key within 255 characters. With id "1234", the path
 							// is cut to 250 characters, and 250 + "_" + 4 gives 255.
 							int maximum_inclusive = 255 - s.Length -1;
-							if(p.Length>maximum_inclusive)
-								p = p.Substring(0,maximum_inclusive);
-							plik = p+"_"+s;
+							if(sciezka.Length>maximum_inclusive)
+								sciezka = sciezka.Substring(0,maximum_inclusive);
+							plik = sciezka+"_"+s;
 							AKT3.DataBase.Queries queries = new AKT3.DataBase.Queries();
                             queries.Add("SET @a=0");
                             // The old import of the same file is found by its repertory number,
@@ -846,7 +846,7 @@ namespace AKT3.Controls
                             // matches, the deletes target id 0 and not a stale id left from an
                             // earlier batch. If several rows match, @a holds the id from the last
                             // row read.
-                            queries.Add("SELECT @a:=id_czynnosci FROM czynnosc WHERE LEFT(numer_repertorium, CHAR_LENGTH('" + p.Replace("'", "''") + "_')) = '" + p.Replace("'", "''") + "_' AND SUBSTRING(numer_repertorium, CHAR_LENGTH('" + p.Replace("'", "''") + "_') + 1) REGEXP '^[0-9]+$'");
+                            queries.Add("SELECT @a:=id_czynnosci FROM czynnosc WHERE LEFT(numer_repertorium, CHAR_LENGTH('" + sciezka.Replace("'", "''") + "_')) = '" + sciezka.Replace("'", "''") + "_' AND SUBSTRING(numer_repertorium, CHAR_LENGTH('" + sciezka.Replace("'", "''") + "_') + 1) REGEXP '^[0-9]+$'");
                             // These deletes, the save queries added below and the rest of the
                             // batch all go to the database in one SExNonQuery call. Re-importing a
                             // file therefore replaces the deed and its fees, links, categories and
@@ -993,8 +993,8 @@ namespace AKT3.Controls
         {
             var operacja = selectedOperationAiLite;
             var doc = importyAiGridView.GetSelectedFirst<Classes.XPO.Database.XPCC2AiActivity>();
-            byte[] r = null;
-            string rn = null;
+            byte[] plik = null;
+            string nazwaPliku = null;
             if(doc!=null)
             {
                 bool doc_z = importyAiGridView.FocusedColumn?.Name == "ColHasDoc";
@@ -1003,17 +1003,18 @@ namespace AKT3.Controls
                 // Otherwise the Doc file is preferred over the Pdf when it exists.
                 if((doc_z || pdf_z) && doc.HasDoc && doc.HasPdf)
                 {
-                    r = doc_z ? doc.PlikDoc : doc.PlikPdf;
-                    rn = doc_z ? doc.NazwaPlikuDoc : doc.NazwaPlikuPdf;
+                    plik = doc_z ? doc.PlikDoc : doc.PlikPdf;
+                    nazwaPliku = doc_z ? doc.NazwaPlikuDoc : doc.NazwaPlikuPdf;
                 }
                 else if(doc.HasDoc || doc.HasPdf)
                 {
-                    r = doc.HasDoc ? doc.PlikDoc : doc.PlikPdf;
-                    rn = doc.HasDoc ? doc.NazwaPlikuDoc : doc.NazwaPlikuPdf;
+                    plik = doc.HasDoc ? doc.PlikDoc : doc.PlikPdf;
+                    nazwaPliku = doc.HasDoc ? doc.NazwaPlikuDoc : doc.NazwaPlikuPdf;
                 }
             }
-            // The event is raised even when r and rn are null, so listeners can clear the preview.
-            DocumentPreviewEvent?.Invoke(rn, r);
+            // The event is raised even when plik and nazwaPliku are null, so listeners can clear
+            // the preview.
+            DocumentPreviewEvent?.Invoke(nazwaPliku, plik);
             if (operacja!=null)
 			{
                 // Clearing the list selection keeps the preview tied to the AI row being shown.
