@@ -48,11 +48,11 @@ namespace NotarisEKW.Dialogs
             {
                 // A new object goes to the subscriber; the device given to UstawDane is left
                 // untouched.
-                PolozenieUrzadzeniaTypDzialka0 urzadzenie = new PolozenieUrzadzeniaTypDzialka0();
-                urzadzenie.opisUrzadzenia = opisTB.Text;
-                urzadzenie.polozenia = polozenieUC1.dajZaktualizowaneDane();
-                urzadzenie.daneDzialki = daneDzialkiUC1.Values.ToArray();
-                zapisziZamknijEV(urzadzenie);
+                PolozenieUrzadzeniaTypDzialka0 noweUrzadzenie = new PolozenieUrzadzeniaTypDzialka0();
+                noweUrzadzenie.opisUrzadzenia = opisTB.Text;
+                noweUrzadzenie.polozenia = polozenieUC1.dajZaktualizowaneDane();
+                noweUrzadzenie.daneDzialki = daneDzialkiUC1.Values.ToArray();
+                zapisziZamknijEV(noweUrzadzenie);
             }
             else
             {

@@ -79,8 +79,7 @@ namespace NotarisEKW.Dialogs
 
             typ.Items = this.DajDzialIVLubIII(this.listaTresciZadanUC1.dajZaktualizowaneDane());
 
-            object[] tablica = this.listaTresciZadanUC2.Value;
-            typ.Items1 = this.DajDzialIVLubIII(tablica);
+            typ.Items1 = this.DajDzialIVLubIII(this.listaTresciZadanUC2.Value);
 
             zaktualizowaneZadanie.Item = typ;
 
@@ -117,7 +116,7 @@ namespace NotarisEKW.Dialogs
                 this.dzielnaTB.Text = z.ujawnienieUdzialu.udzialDzielna;
                 this.dzielnikTB.Text = z.ujawnienieUdzialu.udzialDzielnik;
 
-                if ((ItemChoiceType1)z.ujawnienieUdzialu.ItemElementName == ItemChoiceType1.grunt)
+                if (z.ujawnienieUdzialu.ItemElementName == ItemChoiceType1.grunt)
                 {
                     this.gruntRB.Checked = true;
                 }
@@ -130,7 +129,7 @@ namespace NotarisEKW.Dialogs
 
                 // Ładowanie danych odnośne działu 3
 
-                this.UstawDzial3((object[])z.Items);
+                this.UstawDzial3(z.Items);
 
                 // Ładowanie danych odnośnie działu 4
 

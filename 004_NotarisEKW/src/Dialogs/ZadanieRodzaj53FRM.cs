@@ -42,27 +42,27 @@ namespace NotarisEKW.Dialogs
         {
             ZadanieDoWnioskuNotariuszaTyp zadanie = new ZadanieDoWnioskuNotariuszaTyp();
             NotZadanieRodzaj5Typ N5Typ = new NotZadanieRodzaj5Typ();
-            NotZadanieRodzaj5Podtyp3Typ statTyp = new NotZadanieRodzaj5Podtyp3Typ();
+            NotZadanieRodzaj5Podtyp3Typ podtyp = new NotZadanieRodzaj5Podtyp3Typ();
 
             //Uzupełnienie danych dotyczących wprowadzenia informacji co do numeru / pozycji KW
             if (kwRB.Checked == true)
             {                        
-                    statTyp.Item = numerKWTypPodstawowyUC1.dajZaktualizowaneDane();                
+                    podtyp.Item = numerKWTypPodstawowyUC1.dajZaktualizowaneDane();                
             }
             else
             {                
-                    statTyp.Item = pozycjaDzKWTypPodstawowyUC1.dajZaktualizowaneDane();                
+                    podtyp.Item = pozycjaDzKWTypPodstawowyUC1.dajZaktualizowaneDane();                
             }
            
-            statTyp.trescZadania_ISP = trescSPTB.Text;
+            podtyp.trescZadania_ISP = trescSPTB.Text;
             // Both sections are always flagged as modified; Sprawdz requires text in each.
-            statTyp.dzialISpModyfikowany = true;
+            podtyp.dzialISpModyfikowany = true;
 
 
-            statTyp.trescZadania_II = trescIITB.Text;
-            statTyp.dzialIIModyfikowany = true;
+            podtyp.trescZadania_II = trescIITB.Text;
+            podtyp.dzialIIModyfikowany = true;
 
-            N5Typ.Item = statTyp;
+            N5Typ.Item = podtyp;
             zadanie.Item = N5Typ;
 
             return zadanie;
@@ -89,24 +89,24 @@ namespace NotarisEKW.Dialogs
             {
                 // Assumes the task holds a NotZadanieRodzaj5Typ wrapping a
                 // NotZadanieRodzaj5Podtyp3Typ; any other shape throws InvalidCastException here.
-                NotZadanieRodzaj5Podtyp3Typ statTyp = (NotZadanieRodzaj5Podtyp3Typ)((NotZadanieRodzaj5Typ)zadanie.Item).Item;
+                NotZadanieRodzaj5Podtyp3Typ podtyp = (NotZadanieRodzaj5Podtyp3Typ)((NotZadanieRodzaj5Typ)zadanie.Item).Item;
             
                 // Any item that is not a NumerKWTyp is cast as PozycjaDzKWTyp. Data is loaded
                 // before the radio is checked, because the CheckedChanged handler clears only the
                 // selector that was not chosen.
-                if ((statTyp.Item is NumerKWTyp) == true)
+                if ((podtyp.Item is NumerKWTyp) == true)
                 {
-                    numerKWTypPodstawowyUC1.UstawDane((NumerKWTyp)statTyp.Item);
+                    numerKWTypPodstawowyUC1.UstawDane((NumerKWTyp)podtyp.Item);
                     kwRB.Checked = true;
                 }
                 else
                 {
-                    pozycjaDzKWTypPodstawowyUC1.UstawDane((PozycjaDzKWTyp)statTyp.Item);
+                    pozycjaDzKWTypPodstawowyUC1.UstawDane((PozycjaDzKWTyp)podtyp.Item);
                     DzKWRB.Checked = true;
                 }
 
-                trescSPTB.Text = statTyp.trescZadania_ISP;
-                trescIITB.Text = statTyp.trescZadania_II;                
+                trescSPTB.Text = podtyp.trescZadania_ISP;
+                trescIITB.Text = podtyp.trescZadania_II;                
             }
         }
 

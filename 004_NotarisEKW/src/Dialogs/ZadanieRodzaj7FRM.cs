@@ -11,7 +11,7 @@ namespace NotarisEKW.Dialogs
     public partial class ZadanieRodzaj7FRM : Form, IZadanieForm
     {
         ZadanieDoWnioskuNotariuszaTyp edytowaneZadanie;
-        private string formnNazwa;
+        private string formNazwa;
         NotZadanieRodzaj7Typ daneZadania;
         public NotZadanieRodzaj7Typ DaneZadania
         {
@@ -30,9 +30,9 @@ namespace NotarisEKW.Dialogs
             numerKWTypUC1.Enabled = true;
             pozycjaDzKWTypUC1.Enabled = false;
             // Runs after InitializeComponent, so it overrides the designer's Tryb of 2.
-            listaTresciZadanUC1.Tryb = 0;
+            listaTresciZadanUC1.Tryb = UserControls.Zadania.ListaTresciZadanUC.typZadania.edycja;
             // Keeps the designer title as the base that the book-number suffix is added to.
-            formnNazwa = this.Text;
+            formNazwa = this.Text;
         }
 
         public void UstawDaneEx(DaneLokalu[] lokaleExt)
@@ -75,7 +75,7 @@ namespace NotarisEKW.Dialogs
             }
             // Resets the title and clears both inputs, so the title never shows a number from the
             // other choice.
-            this.Text = formnNazwa;
+            this.Text = formNazwa;
             numerKWTypUC1.Wyczysc();
             pozycjaDzKWTypUC1.Wyczysc();
         }
@@ -145,8 +145,7 @@ namespace NotarisEKW.Dialogs
                 // object held by the task.
                 if (edytowaneZadanie.Item == null)
                 {
-                    NotZadanieRodzaj7Typ nowe = new NotZadanieRodzaj7Typ();
-                    edytowaneZadanie.Item = nowe;
+                    edytowaneZadanie.Item = new NotZadanieRodzaj7Typ();
                 }
 
                 // wczytaj dane
@@ -189,11 +188,11 @@ namespace NotarisEKW.Dialogs
                     List<DzialISpTyp> listaDzialISP = new List<DzialISpTyp>();
 
                     // The type test skips the trailing bool flag.
-                    foreach (object txt2 in daneZadania.Items1)
+                    foreach (object element in daneZadania.Items1)
                     {
-                        if (txt2 is DzialISpTyp)
+                        if (element is DzialISpTyp)
                         {
-                            listaDzialISP.Add((DzialISpTyp)txt2);
+                            listaDzialISP.Add((DzialISpTyp)element);
                         }
                     }
                     // The I-SP, II, III and IV checkboxes react only to Click, which setting
@@ -214,11 +213,11 @@ namespace NotarisEKW.Dialogs
                 {
                     List<DzialIIITyp> listaDzialIII = new List<DzialIIITyp>();
 
-                    foreach (object txt2 in daneZadania.Items3)
+                    foreach (object element in daneZadania.Items3)
                     {
-                        if (txt2 is DzialIIITyp)
+                        if (element is DzialIIITyp)
                         {
-                            listaDzialIII.Add((DzialIIITyp)txt2);
+                            listaDzialIII.Add((DzialIIITyp)element);
                         }
                     }
                     listaTresciZadanUC1.Enabled = true;
@@ -230,11 +229,11 @@ namespace NotarisEKW.Dialogs
                 {
                     List<DzialIVRodzajWpisuNotariuszaTyp> listaDzialIV = new List<DzialIVRodzajWpisuNotariuszaTyp>();
 
-                    foreach (object txt2 in daneZadania.Items4)
+                    foreach (object element in daneZadania.Items4)
                     {
-                        if (txt2 is DzialIVRodzajWpisuNotariuszaTyp)
+                        if (element is DzialIVRodzajWpisuNotariuszaTyp)
                         {
-                            listaDzialIV.Add((DzialIVRodzajWpisuNotariuszaTyp)txt2);
+                            listaDzialIV.Add((DzialIVRodzajWpisuNotariuszaTyp)element);
                         }
                     }
                     listaTresciZadanUC2.Enabled = true;
@@ -297,9 +296,9 @@ namespace NotarisEKW.Dialogs
             else
             {
                 List<object> tmp2 = new List<object>();
-                foreach (DzialISpTyp txt in list)
+                foreach (DzialISpTyp wpis in list)
                 {
-                    tmp2.Add(txt);
+                    tmp2.Add(wpis);
                 }
                 // Trailing flag after the entries, e.g. two entries give [e1, e2, true].
                 tmp2.Add(true);
@@ -333,9 +332,9 @@ namespace NotarisEKW.Dialogs
             else
             {
                 List<object> tmpIII = new List<object>();
-                foreach (DzialIIITyp txt in listIII)
+                foreach (DzialIIITyp wpis in listIII)
                 {
-                    tmpIII.Add(txt);
+                    tmpIII.Add(wpis);
                 }
                 tmpIII.Add(true);
                 daneZadania.Items3 = tmpIII.ToArray();
@@ -355,9 +354,9 @@ namespace NotarisEKW.Dialogs
             else
             {
                 List<object> tmpIV = new List<object>();
-                foreach (DzialIVRodzajWpisuNotariuszaTyp txtIV in listIV)
+                foreach (DzialIVRodzajWpisuNotariuszaTyp wpis in listIV)
                 {
-                    tmpIV.Add(txtIV);
+                    tmpIV.Add(wpis);
                 }
                 tmpIV.Add(true);
                 daneZadania.Items4 = tmpIV.ToArray();
@@ -447,9 +446,9 @@ namespace NotarisEKW.Dialogs
         private void pozycjaDzKWTypPodstawowyUC1_Leave(object sender, EventArgs e)
         {
             if (kwRB.Checked)
-                this.Text = formnNazwa + ". KW: " + Helpers.GetKWNString(numerKWTypUC1.Value);
+                this.Text = formNazwa + ". KW: " + Helpers.GetKWNString(numerKWTypUC1.Value);
             else
-                this.Text = formnNazwa + ". DzKW: " + Helpers.GetKWNString(pozycjaDzKWTypUC1.dajZaktualizowaneDane());
+                this.Text = formNazwa + ". DzKW: " + Helpers.GetKWNString(pozycjaDzKWTypUC1.dajZaktualizowaneDane());
         }
     }
 }

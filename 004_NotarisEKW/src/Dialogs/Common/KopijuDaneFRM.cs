@@ -122,7 +122,7 @@ namespace NotarisEKW.Dialogs.Common
                 // The grid row index is used as the list index, which holds only while rows are
                 // unsorted and unfiltered.
                 int row = listaGV.SelectedRows[0].Index;
-                wybranoEV((DaneOsobowe)lista[row].Osoba);
+                wybranoEV(lista[row].Osoba);
             }
         }
 
@@ -136,7 +136,7 @@ namespace NotarisEKW.Dialogs.Common
             if (listaGV.SelectedRows.Count > 0)
             {
                 int row = listaGV.SelectedRows[0].Index;
-                wybranoEV((DaneOsobowe)lista[row].Osoba);
+                wybranoEV(lista[row].Osoba);
             }
         }
 
@@ -146,7 +146,7 @@ namespace NotarisEKW.Dialogs.Common
         /// </summary>
         private void KonwertujDaneOsobowe()
         {
-            int err = 0;
+            int zmienionePola = 0;
           
 
             foreach (var f in lista)
@@ -155,90 +155,90 @@ namespace NotarisEKW.Dialogs.Common
 
                 ds.Imie1 = Helpers.RemoveBadChars(f.Osoba.Imie1, "#");
                 if (ds.Imie1 != f.Osoba.Imie1)
-                    err++;
+                    zmienionePola++;
 
                 ds.Imie2 = Helpers.RemoveBadChars(f.Osoba.Imie2, "#");
                 if (ds.Imie2 != f.Osoba.Imie2)
-                    err++;
+                    zmienionePola++;
 
                 ds.ImieMatki = Helpers.RemoveBadChars(f.Osoba.ImieMatki, "#");
                 if (ds.ImieMatki != f.Osoba.ImieMatki)
-                    err++;
+                    zmienionePola++;
 
                 ds.ImieOjca = Helpers.RemoveBadChars(f.Osoba.ImieOjca, "#");
                 if (ds.ImieOjca != f.Osoba.ImieOjca)
-                    err++;
+                    zmienionePola++;
 
                 ds.InnyIdId = Helpers.RemoveBadChars(f.Osoba.InnyIdId, "#");
                 if (ds.InnyIdId != f.Osoba.InnyIdId)
-                    err++;
+                    zmienionePola++;
 
                 ds.InnyIdRodzaj = Helpers.RemoveBadChars(f.Osoba.InnyIdRodzaj, "#");
                 if (ds.InnyIdRodzaj != f.Osoba.InnyIdRodzaj)
-                    err++;
+                    zmienionePola++;
 
 
                 ds.Kod = Helpers.RemoveBadChars(f.Osoba.Kod, "#");
                 if (ds.Kod != f.Osoba.Kod)
-                    err++;
+                    zmienionePola++;
 
                 ds.Kraj = Helpers.RemoveBadChars(f.Osoba.Kraj, "#");
                 if (ds.Kraj != f.Osoba.Kraj)
-                    err++;
+                    zmienionePola++;
 
                 // Krs, Nip, Pesel and Regon keep only digits, while text fields have bad
                 // characters replaced with "#".
                 ds.Krs = Helpers.RemoveNotDigits(f.Osoba.Krs);
                 if (ds.Krs != f.Osoba.Krs)
-                    err++;
+                    zmienionePola++;
 
                 ds.Miasto = Helpers.RemoveBadChars(f.Osoba.Miasto, "#");
                 if (ds.Miasto != f.Osoba.Miasto)
-                    err++;
+                    zmienionePola++;
 
                 ds.Nazwa = Helpers.RemoveBadChars(f.Osoba.Nazwa, "#");
                 if (ds.Nazwa != f.Osoba.Nazwa)
-                    err++;
+                    zmienionePola++;
 
                 ds.Nazwisko1 = Helpers.RemoveBadChars(f.Osoba.Nazwisko1, "#");
                 if (ds.Nazwisko1 != f.Osoba.Nazwisko1)
-                    err++;
+                    zmienionePola++;
 
                 ds.Nazwisko2 = Helpers.RemoveBadChars(f.Osoba.Nazwisko2, "#");
                 if (ds.Nazwisko2 != f.Osoba.Nazwisko2)
-                    err++;
+                    zmienionePola++;
 
                 ds.Nip = Helpers.RemoveNotDigits(f.Osoba.Nip);
                 if (ds.Nip != f.Osoba.Nip)
-                    err++;
+                    zmienionePola++;
 
                 ds.NrDomu = Helpers.RemoveBadChars(f.Osoba.NrDomu, "#");
                 if (ds.NrDomu != f.Osoba.NrDomu)
-                    err++;
+                    zmienionePola++;
 
                 ds.NrLokalu = Helpers.RemoveBadChars(f.Osoba.NrLokalu, "#");
                 if (ds.NrLokalu != f.Osoba.NrLokalu)
-                    err++;
+                    zmienionePola++;
 
                 ds.Pesel = Helpers.RemoveNotDigits(f.Osoba.Pesel);
                 if (ds.Pesel != f.Osoba.Pesel)
-                    err++;
+                    zmienionePola++;
 
                 ds.Poczta = Helpers.RemoveBadChars(f.Osoba.Poczta, "#");
                 if (ds.Poczta != f.Osoba.Poczta)
-                    err++;
+                    zmienionePola++;
 
                 ds.Regon = Helpers.RemoveNotDigits(f.Osoba.Regon);
                 if (ds.Regon != f.Osoba.Regon)
-                    err++;
+                    zmienionePola++;
 
                 ds.Siedziba = Helpers.RemoveBadChars(f.Osoba.Siedziba, "#");
                 if (ds.Siedziba != f.Osoba.Siedziba)
-                    err++;
+                    zmienionePola++;
 
                 ds.Ulica = Helpers.RemoveBadChars(f.Osoba.Ulica, "#");
                 if (ds.Ulica != f.Osoba.Ulica)
-                    err++;
+                    zmienionePola++;
 
                 // A new DaneOsobowe field must be copied here too, or it is lost when Osoba is
                 // replaced.
@@ -253,7 +253,7 @@ namespace NotarisEKW.Dialogs.Common
 
             // The labels are never hidden again in this form, so the warning stays visible once
             // shown.
-            if (err > 0)
+            if (zmienionePola > 0)
             {
                 errER.Visible = true;
                 errER2.Visible = true;

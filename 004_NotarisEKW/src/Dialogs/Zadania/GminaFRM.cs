@@ -57,22 +57,22 @@ namespace NotarisEKW.Dialogs.Zadania
             {
                 if (osoba is JednostkaSamorzTerytDaneWlascicielaTyp)
                 {
-                    JednostkaSamorzTerytDaneWlascicielaTyp dos = (JednostkaSamorzTerytDaneWlascicielaTyp)osoba;
-                    this.gminaUC1.UstawDane(dos);
-                    this.udzialUC1.UstawDane(dos.udzial);
+                    JednostkaSamorzTerytDaneWlascicielaTyp jst = (JednostkaSamorzTerytDaneWlascicielaTyp)osoba;
+                    this.gminaUC1.UstawDane(jst);
+                    this.udzialUC1.UstawDane(jst.udzial);
                     this.Tryb = 1;
                 }
                 if (osoba.GetType() == typeof(JednostkaSamorzTerytTyp))
                 {
-                    JednostkaSamorzTerytTyp dos = (JednostkaSamorzTerytTyp)osoba;
-                    this.gminaUC1.UstawDane(dos);
+                    JednostkaSamorzTerytTyp jst = (JednostkaSamorzTerytTyp)osoba;
+                    this.gminaUC1.UstawDane(jst);
                     this.Tryb = 0;
                 }
                 if (osoba is JednostkaSamorzTerytDaneWierzycielaTyp)
                 {
-                    JednostkaSamorzTerytDaneWierzycielaTyp dos = (JednostkaSamorzTerytDaneWierzycielaTyp)osoba;
-                    this.gminaUC1.UstawDane(dos);
-                    this.administratorCB.Checked = dos.administratorHipoteki;
+                    JednostkaSamorzTerytDaneWierzycielaTyp jst = (JednostkaSamorzTerytDaneWierzycielaTyp)osoba;
+                    this.gminaUC1.UstawDane(jst);
+                    this.administratorCB.Checked = jst.administratorHipoteki;
                     this.Tryb = 2;
                 }
             }
@@ -100,8 +100,7 @@ namespace NotarisEKW.Dialogs.Zadania
                 }
                 if (this.tryb == 0)
                 {
-                    JednostkaSamorzTerytTyp dane = gminaUC1.dajZaktualizowaneDane();
-                    this.zapisziZamknijEV(dane);
+                    this.zapisziZamknijEV(gminaUC1.dajZaktualizowaneDane());
 
                 }
                 if (this.tryb == 2 || this.tryb == 4)
@@ -159,7 +158,7 @@ namespace NotarisEKW.Dialogs.Zadania
             // last one opened.
             frmk = new KopijuDaneFRM();
             frmk.wybranoEV += new WybranoOsobe(this.KopiujDaneOsoby);
-            frmk.anulujEV += new Anuluj(this.AnulijKopiujdane);
+            frmk.anulujEV += new Anuluj(this.AnulujKopiujDane);
             frmk.UstawDane(1);
             frmk.Show();
         }
@@ -174,7 +173,7 @@ namespace NotarisEKW.Dialogs.Zadania
             frmk.Close();
         }
 
-        private void AnulijKopiujdane()
+        private void AnulujKopiujDane()
         {
             frmk.Close();
         }
@@ -186,8 +185,7 @@ namespace NotarisEKW.Dialogs.Zadania
             try
             {
                 KlientForm26Ekw kfrm = new KlientForm26Ekw();
-                DialogResult dr = kfrm.ShowDialog();
-                if (dr == DialogResult.OK)
+                if (kfrm.ShowDialog() == DialogResult.OK)
                 {
                     DaneOsobowe dos = kfrm.DaneOsobowe;
                     if (dos == null || dos == null)

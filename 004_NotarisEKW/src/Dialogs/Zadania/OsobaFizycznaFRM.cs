@@ -86,22 +86,21 @@ namespace NotarisEKW.Dialogs.Zadania
                 }
                 if (tryb == 0)
                 {
-                    OsobaFizycznaTyp daw = osobaFizycznaUC1.dajZaktualizowaneDane();
-                    zapisziZamknijEV(daw);
+                    zapisziZamknijEV(osobaFizycznaUC1.dajZaktualizowaneDane());
                 }
                 if (tryb == 2 || tryb == 4)
                 {
-                    OsobaFizycznaDaneWierzycielaTyp daw = new OsobaFizycznaDaneWierzycielaTyp();
+                    OsobaFizycznaDaneWierzycielaTyp wierzyciel = new OsobaFizycznaDaneWierzycielaTyp();
                     OsobaFizycznaTyp osfiz = osobaFizycznaUC1.dajZaktualizowaneDane();
-                    daw.imie1 = osfiz.imie1;
-                    daw.imie2 = osfiz.imie2;
-                    daw.nazwisko1 = osfiz.nazwisko1;
-                    daw.nazwisko2 = osfiz.nazwisko2;
-                    daw.imieMatki = osfiz.imieMatki;
-                    daw.imieOjca = osfiz.imieOjca;
-                    daw.pesel = osfiz.pesel;
-                    daw.administratorHipoteki = administratorCB.Checked;
-                    zapisziZamknijEV(daw);
+                    wierzyciel.imie1 = osfiz.imie1;
+                    wierzyciel.imie2 = osfiz.imie2;
+                    wierzyciel.nazwisko1 = osfiz.nazwisko1;
+                    wierzyciel.nazwisko2 = osfiz.nazwisko2;
+                    wierzyciel.imieMatki = osfiz.imieMatki;
+                    wierzyciel.imieOjca = osfiz.imieOjca;
+                    wierzyciel.pesel = osfiz.pesel;
+                    wierzyciel.administratorHipoteki = administratorCB.Checked;
+                    zapisziZamknijEV(wierzyciel);
                 }
             }
             else
@@ -137,9 +136,9 @@ namespace NotarisEKW.Dialogs.Zadania
                 }
                 if (osoba is OsobaFizycznaDaneWierzycielaTyp)
                 {
-                    OsobaFizycznaDaneWierzycielaTyp odw = (OsobaFizycznaDaneWierzycielaTyp)osoba;
-                    osobaFizycznaUC1.UstawDane(odw);
-                    administratorCB.Checked = odw.administratorHipoteki;
+                    OsobaFizycznaDaneWierzycielaTyp wierzyciel = (OsobaFizycznaDaneWierzycielaTyp)osoba;
+                    osobaFizycznaUC1.UstawDane(wierzyciel);
+                    administratorCB.Checked = wierzyciel.administratorHipoteki;
                     Tryb = 2;
                 }
             }
@@ -208,7 +207,7 @@ namespace NotarisEKW.Dialogs.Zadania
             // close only the latest window.
             frmk = new KopijuDaneFRM();
             frmk.wybranoEV += KopiujDaneOsoby;
-            frmk.anulujEV += AnulijKopiujdane;
+            frmk.anulujEV += AnulujKopiujDane;
             frmk.UstawDane(0);
             frmk.Show();
         }
@@ -224,7 +223,7 @@ namespace NotarisEKW.Dialogs.Zadania
             frmk.Close();
         }
 
-        private void AnulijKopiujdane()
+        private void AnulujKopiujDane()
         {
             frmk.Close();
         }

@@ -122,20 +122,19 @@ namespace NotarisEKW.Dialogs.Zadania
                 }
                 if (tryb == 0)
                 {
-                    OsPrawnaJednoOrganizacyjnaTyp daw = osobaPrawnaUC1.dajZaktualizowaneDane();
-                    zapisziZamknijEV(daw);
+                    zapisziZamknijEV(osobaPrawnaUC1.dajZaktualizowaneDane());
                 }
                 if (tryb == 2 || tryb == 4)
                 {
-                    OsPrawnaJednoOrganizacyjnaDaneWierzycielaTyp daw = new OsPrawnaJednoOrganizacyjnaDaneWierzycielaTyp();
+                    OsPrawnaJednoOrganizacyjnaDaneWierzycielaTyp wierzyciel = new OsPrawnaJednoOrganizacyjnaDaneWierzycielaTyp();
                     OsPrawnaJednoOrganizacyjnaTyp ospraw = osobaPrawnaUC1.dajZaktualizowaneDane();
-                    daw.nazwa = ospraw.nazwa;
-                    daw.siedziba = ospraw.siedziba;
-                    daw.regon = ospraw.regon;
-                    daw.krs = ospraw.krs;
-                    daw.stanPrzejsciowy = ospraw.stanPrzejsciowy;
-                    daw.administratorHipoteki = administratorCB.Checked;
-                    zapisziZamknijEV(daw);
+                    wierzyciel.nazwa = ospraw.nazwa;
+                    wierzyciel.siedziba = ospraw.siedziba;
+                    wierzyciel.regon = ospraw.regon;
+                    wierzyciel.krs = ospraw.krs;
+                    wierzyciel.stanPrzejsciowy = ospraw.stanPrzejsciowy;
+                    wierzyciel.administratorHipoteki = administratorCB.Checked;
+                    zapisziZamknijEV(wierzyciel);
                 }
             }
             else
@@ -205,7 +204,7 @@ namespace NotarisEKW.Dialogs.Zadania
             // close only the latest window.
             frmk = new KopijuDaneFRM();
             frmk.wybranoEV += KopiujDaneOsoby;
-            frmk.anulujEV += AnulijKopiujdane;
+            frmk.anulujEV += AnulujKopiujDane;
             frmk.UstawDane(1);
             frmk.Show();
         }
@@ -221,7 +220,7 @@ namespace NotarisEKW.Dialogs.Zadania
             frmk.Close();
         }
 
-        private void AnulijKopiujdane()
+        private void AnulujKopiujDane()
         {
             frmk.Close();
         }

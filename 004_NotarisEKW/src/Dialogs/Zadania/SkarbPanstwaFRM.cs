@@ -100,9 +100,7 @@ namespace NotarisEKW.Dialogs.Zadania
                 if (this.tryb == 0)
                 {
 
-                    SkarbPanstwaTyp sk=skarbPanstwaUC1.dajZaktualizowaneDane();
-
-                    this.zapisziZamknijEV(sk);
+                    this.zapisziZamknijEV(skarbPanstwaUC1.dajZaktualizowaneDane());
 
                 }
                 if (tryb == 2 || tryb == 4)
@@ -160,16 +158,16 @@ namespace NotarisEKW.Dialogs.Zadania
         /// </summary>
         public bool Sprawdz()
         {
-            int el = 0;
+            int bledy = 0;
             this.udzialER.Visible = false;
-            el = skarbPanstwaUC1.Sprawdz().Count();
+            bledy = skarbPanstwaUC1.Sprawdz().Count();
             if (tryb == 1 && udzialUC1.dajZaktualizowaneDane().Count() < 1)
             {
-                el++;
+                bledy++;
                 udzialER.Visible = true;
 
             }
-            return (el < 1);
+            return (bledy < 1);
         }
 
         private void kopiujBT_Click(object sender, EventArgs e)
@@ -177,7 +175,7 @@ namespace NotarisEKW.Dialogs.Zadania
             // The copy form is non-modal and is kept in a field so both callbacks can close it.
             frmk = new Common.KopijuDaneFRM();
             frmk.wybranoEV += new WybranoOsobe(KopiujDaneOsoby);
-            frmk.anulujEV += new Anuluj(AnulijKopiujdane);
+            frmk.anulujEV += new Anuluj(AnulujKopiujDane);
             frmk.UstawDane(1);
             frmk.Show();
         }
@@ -191,7 +189,7 @@ namespace NotarisEKW.Dialogs.Zadania
 
             frmk.Close();
         }
-        private void AnulijKopiujdane()
+        private void AnulujKopiujDane()
         {
             frmk.Close();
         }
@@ -207,10 +205,9 @@ namespace NotarisEKW.Dialogs.Zadania
             {
                 var dbKlienciFrm = new KlientForm26Ekw();
 
-                var kopiuj = dbKlienciFrm.ShowDialog();
                 // Only OK copies data. A null result and any exception show the same message and
                 // leave the fields untouched.
-                if (kopiuj == DialogResult.OK)
+                if (dbKlienciFrm.ShowDialog() == DialogResult.OK)
                 {
                     var daneOsobowe = dbKlienciFrm.DaneOsobowe;
                     if (daneOsobowe == null)

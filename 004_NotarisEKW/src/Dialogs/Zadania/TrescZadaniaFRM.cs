@@ -57,12 +57,12 @@ namespace NotarisEKW.Dialogs.Zadania
                 {
                     var odp = new DzialIIITyp();
                     odp.trescZadania = trescZadaniaTB.Text;
-                    var lp = new List<DaneOsobowePodmiotuUprawnionegoTyp>();
+                    var podmioty = new List<DaneOsobowePodmiotuUprawnionegoTyp>();
                     // The foreach casts each item to the mode's type, so an item of another type
                     // throws InvalidCastException.
-                    foreach (DaneOsobowePodmiotuUprawnionegoTyp p in this.listaPodmiotowUC1.dajZaktualizowaneDane()) { lp.Add(p); } 
+                    foreach (DaneOsobowePodmiotuUprawnionegoTyp p in this.listaPodmiotowUC1.dajZaktualizowaneDane()) { podmioty.Add(p); } 
 
-                    odp.daneOsobPodmiotuUprawnionego = lp.ToArray();
+                    odp.daneOsobPodmiotuUprawnionego = podmioty.ToArray();
                     zapisziZamknijEV(odp);
 
                 }
@@ -73,10 +73,10 @@ namespace NotarisEKW.Dialogs.Zadania
 
                     var odp = new DzialIVRozszerzonyNotariuszaTyp();
                     odp.trescZadania = trescZadaniaTB.Text;
-                    var lp = new List<DaneWierzycielaTyp>();
-                    foreach (DaneWierzycielaTyp p in this.listaPodmiotowUC1.dajZaktualizowaneDane()) { lp.Add(p); }
+                    var wierzyciele = new List<DaneWierzycielaTyp>();
+                    foreach (DaneWierzycielaTyp p in this.listaPodmiotowUC1.dajZaktualizowaneDane()) { wierzyciele.Add(p); }
 
-                    odp.daneWierzycieli = lp.ToArray();
+                    odp.daneWierzycieli = wierzyciele.ToArray();
 
                     zapisziZamknijEV(odp);
                 }
@@ -86,10 +86,10 @@ namespace NotarisEKW.Dialogs.Zadania
 
                     var odp = new DzialIVTyp();
                     odp.trescZadania = trescZadaniaTB.Text;
-                    var lp = new List<DaneWierzycielaTyp>();
-                    foreach (DaneWierzycielaTyp p in this.listaPodmiotowUC1.dajZaktualizowaneDane()) { lp.Add(p); }
+                    var wierzyciele = new List<DaneWierzycielaTyp>();
+                    foreach (DaneWierzycielaTyp p in this.listaPodmiotowUC1.dajZaktualizowaneDane()) { wierzyciele.Add(p); }
 
-                    odp.daneWierzycieli = lp.ToArray();
+                    odp.daneWierzycieli = wierzyciele.ToArray();
 
                     zapisziZamknijEV(odp);
 
@@ -180,14 +180,14 @@ namespace NotarisEKW.Dialogs.Zadania
         {
             this.listaER.Visible = false;
             this.zadanieER.Visible = false;
-            var el = 0;
+            var bledy = 0;
             if (trescZadaniaTB.Text == "")
             {
-                el++;
+                bledy++;
                 zadanieER.Visible = true;
             }
             
-            return el == 0;
+            return bledy == 0;
         }
         private void TB_KeyPress(object sender, KeyPressEventArgs e)
         {

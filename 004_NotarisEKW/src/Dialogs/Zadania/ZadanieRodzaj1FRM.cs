@@ -147,7 +147,7 @@ namespace NotarisEKW.Dialogs.Zadania
             InitializeComponent();
             // Runs after InitializeComponent, so it overrides the Tryb value the designer assigns
             // to this list.
-            listaTresciZadanUC1.Tryb = 0;
+            listaTresciZadanUC1.Tryb = ListaTresciZadanUC.typZadania.edycja;
         }
 
         private void InitializeSlowniki()
@@ -168,7 +168,7 @@ namespace NotarisEKW.Dialogs.Zadania
             ksiegaCB.DisplayMember = "Opis";
             ksiegaCB.ValueMember = "Kod";
             ksiegaCB.Items.Clear();
-            foreach (var item in ((List<WKWSlownikItem>)listaKW))
+            foreach (var item in listaKW)
             {
                 ksiegaCB.Items.Add(item);
             }
@@ -479,13 +479,12 @@ namespace NotarisEKW.Dialogs.Zadania
         public ZadanieDoWnioskuNotariuszaTyp dajZakutalizowaneZadanie()
         {
             ZadanieDoWnioskuNotariuszaTyp result = new ZadanieDoWnioskuNotariuszaTyp();
-            NotZadanieRodzaj1Typ zadenie = new NotZadanieRodzaj1Typ();
+            NotZadanieRodzaj1Typ zadanie = new NotZadanieRodzaj1Typ();
 
-            zadenie.zawartoscZadania = new NotZadanieRodzaj1ZawartoscTyp();
-            object podtyp = ZczytajDaneZFormularza();
-            zadenie.zawartoscZadania.Item = podtyp ;
+            zadanie.zawartoscZadania = new NotZadanieRodzaj1ZawartoscTyp();
+            zadanie.zawartoscZadania.Item = ZczytajDaneZFormularza();
 
-            result.Item = zadenie;
+            result.Item = zadanie;
 
             return result;
         }
