@@ -213,29 +213,29 @@ namespace NotarisEKW.UserControls
             // and neither NIP branch matches.
             if (wnioskodawcaDoEdycji.Item != null)
             {
-                PelneDaneOsoboweTyp _dd = (PelneDaneOsoboweTyp)wnioskodawcaDoEdycji.Item;
-                imiePierwszeTB.Text = _dd.imie1;
+                PelneDaneOsoboweTyp _daneOsobowe = (PelneDaneOsoboweTyp)wnioskodawcaDoEdycji.Item;
+                imiePierwszeTB.Text = _daneOsobowe.imie1;
                 // Names stored as null show as empty text.
-                imieDrugieTB.Text = _dd.imie2;
-                imieOjcaTB.Text = _dd.imieOjca;
-                imieMatkiTB.Text = _dd.imieMatki;
-                nazwiskoTB.Text = _dd.nazwisko1;
-                nazwisko2TB.Text = _dd.nazwisko2;
-                if (_dd.ItemsElementName[0] == ItemsChoiceType.pesel)
+                imieDrugieTB.Text = _daneOsobowe.imie2;
+                imieOjcaTB.Text = _daneOsobowe.imieOjca;
+                imieMatkiTB.Text = _daneOsobowe.imieMatki;
+                nazwiskoTB.Text = _daneOsobowe.nazwisko1;
+                nazwisko2TB.Text = _daneOsobowe.nazwisko2;
+                if (_daneOsobowe.ItemsElementName[0] == ItemsChoiceType.pesel)
                 {
-                    peselTB.Text = (string)_dd.Items[0];
+                    peselTB.Text = (string)_daneOsobowe.Items[0];
                     niePosiadaPeselCB.Checked = false;
                 }
 
-                if (_dd.ItemsElementName[1] == ItemsChoiceType.nip)
+                if (_daneOsobowe.ItemsElementName[1] == ItemsChoiceType.nip)
                 {
-                    nipTB.Text = (string)_dd.Items[1];
+                    nipTB.Text = (string)_daneOsobowe.Items[1];
                     // Checking this box fires its handler, which clears the PESEL and unchecks "no
                     // NIP". The NIP text set just above is kept.
                     niePosiadaPeselCB.Checked = true;
                 }
 
-                if (_dd.ItemsElementName[1] == ItemsChoiceType.czyPosiadaNip)
+                if (_daneOsobowe.ItemsElementName[1] == ItemsChoiceType.czyPosiadaNip)
                 {
                     // The "no PESEL" box must be set before "no NIP", because its handler unchecks
                     // "no NIP".
@@ -261,26 +261,26 @@ namespace NotarisEKW.UserControls
             tryb = "U";
             if (uczestnikDoEdycji.Item != null)
             {
-                PelneDaneOsoboweTyp _dd = (PelneDaneOsoboweTyp)uczestnikDoEdycji.Item;
-                imiePierwszeTB.Text = _dd.imie1;
-                imieDrugieTB.Text = _dd.imie2;
-                imieOjcaTB.Text = _dd.imieOjca;
-                imieMatkiTB.Text = _dd.imieMatki;
-                nazwiskoTB.Text = _dd.nazwisko1;
-                nazwisko2TB.Text = _dd.nazwisko2;
-                if (_dd.ItemsElementName[0] == ItemsChoiceType.pesel)
+                PelneDaneOsoboweTyp _daneOsobowe = (PelneDaneOsoboweTyp)uczestnikDoEdycji.Item;
+                imiePierwszeTB.Text = _daneOsobowe.imie1;
+                imieDrugieTB.Text = _daneOsobowe.imie2;
+                imieOjcaTB.Text = _daneOsobowe.imieOjca;
+                imieMatkiTB.Text = _daneOsobowe.imieMatki;
+                nazwiskoTB.Text = _daneOsobowe.nazwisko1;
+                nazwisko2TB.Text = _daneOsobowe.nazwisko2;
+                if (_daneOsobowe.ItemsElementName[0] == ItemsChoiceType.pesel)
                 {
-                    peselTB.Text = (string)_dd.Items[0];
+                    peselTB.Text = (string)_daneOsobowe.Items[0];
                     niePosiadaPeselCB.Checked = false;
                 }
 
-                if (_dd.ItemsElementName[1] == ItemsChoiceType.nip)
+                if (_daneOsobowe.ItemsElementName[1] == ItemsChoiceType.nip)
                 {
-                    nipTB.Text = (string)_dd.Items[1];
+                    nipTB.Text = (string)_daneOsobowe.Items[1];
                     niePosiadaPeselCB.Checked = true;
                 }
 
-                if (_dd.ItemsElementName[1] == ItemsChoiceType.czyPosiadaNip)
+                if (_daneOsobowe.ItemsElementName[1] == ItemsChoiceType.czyPosiadaNip)
                 {
                     niePosiadaPeselCB.Checked = true;
                     niePosiadaNIPCB.Checked = true;

@@ -302,7 +302,7 @@ namespace NotarisEKW.UserControls
             }
             // A REGON must be 9 or 14 characters unless the box is ticked. For a KRS, being
             // non-empty is enough.
-            if ((regonTB.Text.Length != 14 && regonTB.Text.Length != 9) && niePosiadaRegonCB.Checked == false)
+            if ((regonTB.Text.Length != Helpers.DlugoscREGONDluga && regonTB.Text.Length != Helpers.DlugoscREGON) && niePosiadaRegonCB.Checked == false)
             {
                 errors++;
                 regonER.Visible = true;

@@ -319,8 +319,7 @@ namespace NotarisEKW.UserControls.Dokumenty
                     {
                         byte[] checksum = sha512.ComputeHash(docContent);
                         // This gives uppercase hex, 128 characters for the 64-byte SHA-512 digest.
-                        SoapHexBinary hexval = new SoapHexBinary(checksum);
-                        currSHA = hexval.ToString();
+                        currSHA = new SoapHexBinary(checksum).ToString();
                     }
                     // SafeFileName holds only the name, without the directory path.
                     plikTB.Text = openFileDialog1.SafeFileName;

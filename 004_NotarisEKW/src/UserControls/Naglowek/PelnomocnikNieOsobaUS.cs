@@ -120,7 +120,7 @@ namespace NotarisEKW.UserControls.Naglowek
                 lista.Add("Brak siedziby firmy.");
             }
 
-            if ((regonTB.Text != "") && (regonTB.Text.Length != 14) && (regonTB.Text.Length != 9))
+            if ((regonTB.Text != "") && (regonTB.Text.Length != Helpers.DlugoscREGONDluga) && (regonTB.Text.Length != Helpers.DlugoscREGON))
             {
                 lista.Add("Błędny regon.");
                 regonER.Visible = true;

@@ -104,9 +104,9 @@ namespace NotarisEKW.UserControls.Universal
 
             valuesLB.DisplayMember = "ToString(\"" + decFormat + "\")";
 
-            ubdateButtons();
+            updateButtons();
         }
-        private void ubdateButtons()
+        private void updateButtons()
         {
             // Editing reads SelectedIndex, so it is allowed only when exactly one line is
             // selected.
@@ -127,7 +127,7 @@ namespace NotarisEKW.UserControls.Universal
             if (diaCon.ShowDialog() == DialogResult.OK)
             {
                 values.Add(diaCon.ValueCtrl.Value);
-                ubdateButtons();
+                updateButtons();
                 // This is called directly so the error mark reflects the new list at once. The
                 // handler never reads its event arguments.
                 DecimalLinesEditUC_Validating(this, null);
@@ -141,7 +141,7 @@ namespace NotarisEKW.UserControls.Universal
             if (diaCon.ShowDialog() == DialogResult.OK)
             {
                 values[valuesLB.SelectedIndex] = diaCon.ValueCtrl.Value;
-                ubdateButtons();
+                updateButtons();
             }
         }
         private void usunBTTS_Click(object sender, EventArgs e)
@@ -152,13 +152,13 @@ namespace NotarisEKW.UserControls.Universal
             {
                 values.RemoveAt(valuesLB.SelectedIndices[0]);
             }
-            ubdateButtons();
+            updateButtons();
             DecimalLinesEditUC_Validating(this, null);
         }
 
         private void valuesLB_SelectedValueChanged(object sender, EventArgs e)
         {
-            ubdateButtons();
+            updateButtons();
         }
 
         private void DecimalLinesEditUC_Validating(object sender, CancelEventArgs e)

@@ -25,7 +25,7 @@ namespace NotarisEKW.UserControls.Universal
             get => validationTyp; set
             {
                 validationTyp = value;
-                DictElement d = ((TypDictionary)EkwDict.Notarialny).List.Find(x => { return x.Typ == validationTyp; });
+                DictElement d = EkwDict.Notarialny.List.Find(x => { return x.Typ == validationTyp; });
                 if (d != null && d.TotalDigits > 0)
                 {
                     valueNB.DecimalPlaces = d.FractionDigits;

@@ -21,7 +21,7 @@ namespace NotarisEKW.UserControls.Universal
             // The list box is bound to the BindingList, so any add, replace or remove on values
             // redraws it with no extra call.
             valuesLB.DataSource = values;
-            ubdateButtons();
+            updateButtons();
             valuesLB.Format += ValuesLB_Format;
         }
 
@@ -63,7 +63,7 @@ namespace NotarisEKW.UserControls.Universal
 
         public string ValidationTyp { get => validationTyp; set => validationTyp = value; }
 
-        private void ubdateButtons()
+        private void updateButtons()
         {
             editTSBT.Enabled = valuesLB.SelectedItems.Count == 1;
             usunBTTS.Enabled = valuesLB.SelectedItems.Count > 0;
@@ -83,7 +83,7 @@ namespace NotarisEKW.UserControls.Universal
             if (f.ShowDialog() == DialogResult.OK)
             {
                 values.Add(f.ValueCtrl.Value);
-                ubdateButtons();
+                updateButtons();
                 StringLinesEditUC_Validating(this, null);
             }
         }
@@ -99,7 +99,7 @@ namespace NotarisEKW.UserControls.Universal
             if (f.ShowDialog() == DialogResult.OK)
             {
                 values[valuesLB.SelectedIndex] = f.ValueCtrl.Value;
-                ubdateButtons();
+                updateButtons();
             }
         }
 
@@ -116,13 +116,13 @@ namespace NotarisEKW.UserControls.Universal
                 }
             }
 
-            ubdateButtons();
+            updateButtons();
             StringLinesEditUC_Validating(this, null);
         }
 
         private void valuesLB_SelectedValueChanged(object sender, EventArgs e)
         {
-            ubdateButtons();
+            updateButtons();
         }
 
         private void StringLinesEditUC_Validating(object sender, CancelEventArgs e)

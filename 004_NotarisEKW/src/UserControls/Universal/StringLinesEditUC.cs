@@ -17,7 +17,7 @@ namespace NotarisEKW.UserControls.Universal
         {
             InitializeComponent();
             valuesLB.DataSource = values;
-            ubdateButtons();
+            updateButtons();
         }
 
         /// <summary>
@@ -45,7 +45,7 @@ namespace NotarisEKW.UserControls.Universal
 
         public string ValidateTyp = "";
 
-        private void ubdateButtons()
+        private void updateButtons()
         {
             editTSBT.Enabled = valuesLB.SelectedItems.Count == 1;
             usunBTTS.Enabled = valuesLB.SelectedItems.Count > 0;
@@ -75,7 +75,7 @@ namespace NotarisEKW.UserControls.Universal
             if (f.ShowDialog() == DialogResult.OK)
             {
                 values.Add(f.ValueCtrl.Value);
-                ubdateButtons();
+                updateButtons();
                 StringLinesEditUC_Validating(this, null);
             }
         }
@@ -98,7 +98,7 @@ namespace NotarisEKW.UserControls.Universal
             if (f.ShowDialog() == DialogResult.OK)
             {
                 values[valuesLB.SelectedIndex] = f.ValueCtrl.Value;
-                ubdateButtons();
+                updateButtons();
             }
         }
 
@@ -115,13 +115,13 @@ namespace NotarisEKW.UserControls.Universal
                 }
             }
 
-            ubdateButtons();
+            updateButtons();
             StringLinesEditUC_Validating(this, null);
         }
 
         private void valuesLB_SelectedValueChanged(object sender, EventArgs e)
         {
-            ubdateButtons();
+            updateButtons();
         }
 
         /// <summary>

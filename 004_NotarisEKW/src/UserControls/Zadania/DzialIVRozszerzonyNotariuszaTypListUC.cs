@@ -108,9 +108,7 @@ namespace NotarisEKW.UserControls.Zadania
             var c = new DialogControlOkCencel<DzialIVRozszerzonyNotariuszaTypUC>();
             if (c.ShowDialog() == DialogResult.OK)
             {
-                DzialIVRozszerzonyNotariuszaTyp value = c.ValueCtrl.Value;
-                var n = new DzialIVRozszerzonyNotariuszaT() { Value = value };
-                lista.Add(n);
+                lista.Add(new DzialIVRozszerzonyNotariuszaT() { Value = c.ValueCtrl.Value });
                 NadajNumery();
                 bs.ResetBindings(false);
             }

@@ -146,15 +146,15 @@ namespace NotarisEKW.UserControls.Zadania
             }
             zadanie.Item = null;
 
-            IZadanieForm zadanieTyp = null;
+            IZadanieForm okno = null;
 
             // SelectedIndex is zero-based while the item labels start at 1: index 0 opens
             // ZadanieRodzaj1FRM and index 6 opens ZadanieRodzaj7FRM. For indices 4 and 5 the
             // subtype index picks the dialog.
             if (zadaniaTyp1CB.SelectedIndex == 6)
             {
-                zadanieTyp = new ZadanieRodzaj7FRM();
-                zadanieTyp.UstawDane(null);
+                okno = new ZadanieRodzaj7FRM();
+                okno.UstawDane(null);
             }
 
             if (zadaniaTyp1CB.SelectedIndex == 0)
@@ -172,7 +172,7 @@ namespace NotarisEKW.UserControls.Zadania
                 }
                 zad.UstawDane(null);
 
-                zadanieTyp = zad;
+                okno = zad;
             }
 
             if (zadaniaTyp1CB.SelectedIndex == 1)
@@ -181,44 +181,44 @@ namespace NotarisEKW.UserControls.Zadania
                 // Kinds 2, 3 and 4 and every subtype of kind 6 also receive the current display
                 // list.
                 zad.UstawDane(null, listaZadanRozszerzonych);
-                zadanieTyp = zad;
+                okno = zad;
             }
 
             if (zadaniaTyp1CB.SelectedIndex == 2)
             {
                 ZadanieRodzaj3FRM zad = new ZadanieRodzaj3FRM();
                 zad.UstawDane(null, listaZadanRozszerzonych);
-                zadanieTyp = zad;
+                okno = zad;
             }
 
             if (zadaniaTyp1CB.SelectedIndex == 3)
             {
                 ZadanieRodzaj4FRM zad = new ZadanieRodzaj4FRM();
                 zad.UstawDane(null, listaZadanRozszerzonych);
-                zadanieTyp = zad;
+                okno = zad;
             }
 
             if (zadaniaTyp1CB.SelectedIndex == 4)
             {
                 if (zadaniaTyp2CB.SelectedIndex == 0)
                 {
-                    zadanieTyp = new ZadanieRodzaj51FRM();
-                    zadanieTyp.UstawDane(null);
+                    okno = new ZadanieRodzaj51FRM();
+                    okno.UstawDane(null);
                 }
                 if (zadaniaTyp2CB.SelectedIndex == 1)
                 {
-                    zadanieTyp = new ZadanieRodzaj52FRM();
-                    zadanieTyp.UstawDane(null);
+                    okno = new ZadanieRodzaj52FRM();
+                    okno.UstawDane(null);
                 }
                 if (zadaniaTyp2CB.SelectedIndex == 2)
                 {
-                    zadanieTyp = new ZadanieRodzaj53FRM();
-                    zadanieTyp.UstawDane(null);
+                    okno = new ZadanieRodzaj53FRM();
+                    okno.UstawDane(null);
                 }
                 if (zadaniaTyp2CB.SelectedIndex == 3)
                 {
-                    zadanieTyp = new ZadanieRodzaj54FRM();
-                    zadanieTyp.UstawDane(null);
+                    okno = new ZadanieRodzaj54FRM();
+                    okno.UstawDane(null);
                 }
             }
 
@@ -228,44 +228,44 @@ namespace NotarisEKW.UserControls.Zadania
                 {
                     ZadanieRodzaj61FRM zad = new ZadanieRodzaj61FRM();
                     zad.UstawDane(null, listaZadanRozszerzonych);
-                    zadanieTyp = zad;
+                    okno = zad;
                 }
                 if (zadaniaTyp2CB.SelectedIndex == 1)
                 {
                     ZadanieRodzaj62FRM zad = new ZadanieRodzaj62FRM();
                     zad.UstawDane(null, listaZadanRozszerzonych);
-                    zadanieTyp = zad;
+                    okno = zad;
                 }
                 if (zadaniaTyp2CB.SelectedIndex == 2)
                 {
                     ZadanieRodzaj63FRM zad = new ZadanieRodzaj63FRM();
                     zad.UstawDane(null, listaZadanRozszerzonych);
-                    zadanieTyp = zad;
+                    okno = zad;
                 }
                 if (zadaniaTyp2CB.SelectedIndex == 3)
                 {
                     ZadanieRodzaj64FRM zad = new ZadanieRodzaj64FRM();
                     zad.UstawDane(null, listaZadanRozszerzonych);
-                    zadanieTyp = zad;
+                    okno = zad;
                 }
                 if (zadaniaTyp2CB.SelectedIndex == 4)
                 {
                     ZadanieRodzaj65FRM zad = new ZadanieRodzaj65FRM();
                     zad.UstawDane(null, listaZadanRozszerzonych);
-                    zadanieTyp = zad;
+                    okno = zad;
                 }
             }
 
             // Handlers are attached and currForm is set before ShowDialog, which blocks until the
             // dialog closes. The save and cancel events fire inside that modal loop and read
             // currForm.
-            zadanieTyp.zapisziZamknijEV += ZapisziZakonczZadanie;
-            zadanieTyp.anulujEdycjeEV += anulujZadanie;
+            okno.zapisziZamknijEV += ZapisziZakonczZadanie;
+            okno.anulujEdycjeEV += anulujZadanie;
             // Each branch above prepared its dialog with no task; this call hands it the new
-            // numbered task. It relies on one branch having set zadanieTyp, so Typ1 indices 4 and
+            // numbered task. It relies on one branch having set okno, so Typ1 indices 4 and
             // 5 need a subtype selected.
-            zadanieTyp.UstawDane(zadanie);
-            currForm = zadanieTyp as Form;
+            okno.UstawDane(zadanie);
+            currForm = okno as Form;
             // Marks this dialog as adding, so a save appends instead of replacing the row edited
             // last.
             edytowany = -1;
@@ -354,41 +354,41 @@ namespace NotarisEKW.UserControls.Zadania
         /// </summary>
         private void OtworzEdycjeZadania(ZadanieDoWnioskuNotariuszaTyp zadanie)
         {
-            IZadanieForm zadanieTyp = null;
+            IZadanieForm okno = null;
 
             if (zadanie.Item is NotZadanieRodzaj7Typ)
             {
-                zadanieTyp = new ZadanieRodzaj7FRM();
+                okno = new ZadanieRodzaj7FRM();
                 // Unlike in dodajBT_Click, the dialog is given the existing task once, with its
                 // stored data.
-                zadanieTyp.UstawDane(zadanie);
+                okno.UstawDane(zadanie);
             }
 
             if (zadanie.Item is NotZadanieRodzaj1Typ)
             {
-                zadanieTyp = new ZadanieRodzaj1FRM();
-                zadanieTyp.UstawDane(zadanie);
+                okno = new ZadanieRodzaj1FRM();
+                okno.UstawDane(zadanie);
             }
 
             if (zadanie.Item is NotZadanieRodzaj2Typ)
             {
                 ZadanieRodzaj2FRM zad = new ZadanieRodzaj2FRM();
                 zad.UstawDane(zadanie, listaZadanRozszerzonych);
-                zadanieTyp = zad;
+                okno = zad;
             }
 
             if (zadanie.Item is NotZadanieRodzaj3Typ)
             {
                 ZadanieRodzaj3FRM zad = new ZadanieRodzaj3FRM();
                 zad.UstawDane(zadanie, listaZadanRozszerzonych);
-                zadanieTyp = zad;
+                okno = zad;
             }
 
             if (zadanie.Item is NotZadanieRodzaj4Typ)
             {
                 ZadanieRodzaj4FRM zad = new ZadanieRodzaj4FRM();
                 zad.UstawDane(zadanie, listaZadanRozszerzonych);
-                zadanieTyp = zad;
+                okno = zad;
             }
 
             if (zadanie.Item is NotZadanieRodzaj5Typ)
@@ -397,23 +397,23 @@ namespace NotarisEKW.UserControls.Zadania
 
                 if (item.Item is NotZadanieRodzaj5Podtyp1Typ)
                 {
-                    zadanieTyp = new ZadanieRodzaj51FRM();
-                    zadanieTyp.UstawDane(zadanie);
+                    okno = new ZadanieRodzaj51FRM();
+                    okno.UstawDane(zadanie);
                 }
                 if (item.Item is NotZadanieRodzaj5Podtyp2Typ)
                 {
-                    zadanieTyp = new ZadanieRodzaj52FRM();
-                    zadanieTyp.UstawDane(zadanie);
+                    okno = new ZadanieRodzaj52FRM();
+                    okno.UstawDane(zadanie);
                 }
                 if (item.Item is NotZadanieRodzaj5Podtyp3Typ)
                 {
-                    zadanieTyp = new ZadanieRodzaj53FRM();
-                    zadanieTyp.UstawDane(zadanie);
+                    okno = new ZadanieRodzaj53FRM();
+                    okno.UstawDane(zadanie);
                 }
                 if (item.Item is NotZadanieRodzaj5Podtyp4Typ)
                 {
-                    zadanieTyp = new ZadanieRodzaj54FRM();
-                    zadanieTyp.UstawDane(zadanie);
+                    okno = new ZadanieRodzaj54FRM();
+                    okno.UstawDane(zadanie);
                 }
             }
 
@@ -426,41 +426,41 @@ namespace NotarisEKW.UserControls.Zadania
 
                     ZadanieRodzaj61FRM zad = new ZadanieRodzaj61FRM();
                     zad.UstawDane(zadanie, listaZadanRozszerzonych);
-                    zadanieTyp = zad;
+                    okno = zad;
                 }
                 if (item.Item is NotZadanieRodzaj6Podtyp2Typ)
                 {
                     ZadanieRodzaj62FRM zad = new ZadanieRodzaj62FRM();
                     zad.UstawDane(zadanie, listaZadanRozszerzonych);
-                    zadanieTyp = zad;
+                    okno = zad;
                 }
                 if (item.Item is NotZadanieRodzaj6Podtyp3Typ)
                 {
                     ZadanieRodzaj63FRM zad = new ZadanieRodzaj63FRM();
                     zad.UstawDane(zadanie, listaZadanRozszerzonych);
-                    zadanieTyp = zad;
+                    okno = zad;
                 }
                 if (item.Item is NotZadanieRodzaj6Podtyp4Typ)
                 {
                     ZadanieRodzaj64FRM zad = new ZadanieRodzaj64FRM();
                     zad.UstawDane(zadanie, listaZadanRozszerzonych);
-                    zadanieTyp = zad;
+                    okno = zad;
                 }
                 if (item.Item is NotZadanieRodzaj6Podtyp5Typ)
                 {
                     ZadanieRodzaj65FRM zad = new ZadanieRodzaj65FRM();
                     zad.UstawDane(zadanie, listaZadanRozszerzonych);
-                    zadanieTyp = zad;
+                    okno = zad;
                 }
             }
-            if (zadanieTyp != null)
+            if (okno != null)
             {
-                zadanieTyp.zapisziZamknijEV += ZapisziZakonczZadanie;
-                zadanieTyp.anulujEdycjeEV += anulujZadanie;
+                okno.zapisziZamknijEV += ZapisziZakonczZadanie;
+                okno.anulujEdycjeEV += anulujZadanie;
 
                 // The caller has set edytowany, so a save from this dialog replaces
                 // listaZadan[edytowany].
-                currForm = zadanieTyp as Form;
+                currForm = okno as Form;
                 currForm.ShowDialog();
 
             }

@@ -87,8 +87,8 @@ namespace NotarisEKW.UserControls.Zadania.Common
             List<string> bledy = new List<string>();
             Oznacz(bledy, nazwaTB, nazwaTB.Text.Trim().Length == 0, "Brak nazwy.");
             Oznacz(bledy, siedzibaTB, siedzibaTB.Text.Trim().Length == 0, "Brak siedziby.");
-            Oznacz(bledy, regonTB, regonTB.Text.Length != 0 && regonTB.Text.Length != 9 && regonTB.Text.Length != 14, "Niepoprawny regon.");
-            Oznacz(bledy, uprawnionyRegonTB, uprawnionyRegonTB.Text.Length != 0 && uprawnionyRegonTB.Text.Length != 9 && uprawnionyRegonTB.Text.Length != 14, "Niepoprawny regon uprawnionego.");
+            Oznacz(bledy, regonTB, regonTB.Text.Length != 0 && regonTB.Text.Length != Helpers.DlugoscREGON && regonTB.Text.Length != Helpers.DlugoscREGONDluga, "Niepoprawny regon.");
+            Oznacz(bledy, uprawnionyRegonTB, uprawnionyRegonTB.Text.Length != 0 && uprawnionyRegonTB.Text.Length != Helpers.DlugoscREGON && uprawnionyRegonTB.Text.Length != Helpers.DlugoscREGONDluga, "Niepoprawny regon uprawnionego.");
             return bledy;
         }
 

@@ -106,30 +106,25 @@ namespace NotarisEKW.UserControls.Zadania.Common
             this.siedzibaER.Visible = false;
             this.regonER.Visible = false;
             this.krsER.Visible = false;
-            int bl = 0;
             if (this.nazwaTB.Text == "")
             {
-                bl++;
                 this.nazwaER.Visible = true;
                 komunikaty.Add("Brak nazwy.");
             }
             if (this.siedzibaTB.Text == "")
             {
-                bl++;
                 this.siedzibaER.Visible = true;
                 komunikaty.Add("Brak siedziby.");
             }
 
-            if (this.regonTB.Text.Length != 14 && this.regonTB.Text.Length != 9 && this.regonTB.Text != "")
+            if (this.regonTB.Text.Length != NordeZa.Helpers.DlugoscREGONDluga && this.regonTB.Text.Length != NordeZa.Helpers.DlugoscREGON && this.regonTB.Text != "")
             {
-                bl++;
                 this.regonER.Visible = true;
                 komunikaty.Add("Niepoprawny regon.");
             }
 
-            if (this.krsTB.Text.Length != 10 && this.krsTB.Text != "")
+            if (this.krsTB.Text.Length != NordeZa.Helpers.DlugoscKRS && this.krsTB.Text != "")
             {
-                bl++;
                 this.krsER.Visible = true;
                 komunikaty.Add("Niepoprawny krs.");
             }
@@ -181,15 +176,15 @@ namespace NotarisEKW.UserControls.Zadania.Common
         private void TB_Leave(object sender, EventArgs e)
         {
 
-            TextBox test = (TextBox)sender;
-            string talt = test.Text;
-            test.Text = NordeZa.Helpers.RemoveBadChars(test.Text, "#");
+            TextBox tb = (TextBox)sender;
+            string stary = tb.Text;
+            tb.Text = NordeZa.Helpers.RemoveBadChars(tb.Text, "#");
 
 
-            if (test.Text != talt)
+            if (tb.Text != stary)
             {
                 System.Windows.Forms.MessageBox.Show("W polu zmieniono niedozwolone znaki na znak '#'");
-                test.Focus();
+                tb.Focus();
             }
         }
 

@@ -19,7 +19,7 @@ namespace NotarisEKW.UserControls.Zadania.Common
             TableLayoutPanel tabela = ControlExtension.NowaTabela(2);
             opisTB = tabela.DodajPole("opisTB", "Opis położenia dokumentu:", 2000);
             kodWydzialuTB = tabela.DodajPole("kodWydzialuTB", "KW - kod wydziału:", 4);
-            numerTB = tabela.DodajPole("numerTB", "KW - numer:", 8, true);
+            numerTB = tabela.DodajPole("numerTB", "KW - numer:", Helpers.DlugoscNumeruKW, true);
             cyfraKontrolnaTB = tabela.DodajPole("cyfraKontrolnaTB", "KW - cyfra kontrolna:", 1, true);
             Controls.Add(tabela);
             Size = new System.Drawing.Size(662, 83);

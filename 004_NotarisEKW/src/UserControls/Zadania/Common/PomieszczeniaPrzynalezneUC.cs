@@ -235,7 +235,6 @@ namespace NotarisEKW.UserControls.Zadania.Common
             if (sender is TextBox)
             {
                 TextBox tb = (TextBox)sender;
-                string before = tb.Text;
                 tb.Text = Helpers.RemoveBadChars(tb.Text, "#");
                 if (tb.Text.IndexOf("#") > -1)
                 {
@@ -245,13 +244,12 @@ namespace NotarisEKW.UserControls.Zadania.Common
             }
             if (sender is ComboBox)
             {
-                ComboBox tb = (ComboBox)sender;
-                string before = tb.Text;
-                tb.Text = Helpers.RemoveBadChars(tb.Text, "#");
-                if (tb.Text.IndexOf("#") > -1)
+                ComboBox cb = (ComboBox)sender;
+                cb.Text = Helpers.RemoveBadChars(cb.Text, "#");
+                if (cb.Text.IndexOf("#") > -1)
                 {
                     MessageBox.Show("W polu zmieniono niedozwolone znaki na znak '#'");
-                    tb.Focus();
+                    cb.Focus();
                 }
             }
         }

@@ -169,13 +169,12 @@ namespace NotarisEKW.UserControls.Zadania.Common
 
         private void CB_Leave(object sender, EventArgs e)
         {
-            ComboBox tb = (ComboBox)sender;
-            string before = tb.Text;
-            tb.Text = Helpers.RemoveBadChars(tb.Text, "#");
-            if (tb.Text.IndexOf("#") > -1)
+            ComboBox cb = (ComboBox)sender;
+            cb.Text = Helpers.RemoveBadChars(cb.Text, "#");
+            if (cb.Text.IndexOf("#") > -1)
             {
                 MessageBox.Show("W polu zmieniono niedozwolone znaki na znak '#'");
-                tb.Focus();
+                cb.Focus();
             }
         }
         #endregion

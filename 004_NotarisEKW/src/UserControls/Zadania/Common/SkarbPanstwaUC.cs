@@ -69,34 +69,28 @@ namespace NotarisEKW.UserControls.Zadania.Common
             this.regonER.Visible = false;
             this.krsER.Visible = false;
 
-            int bledow = 0;
-
             if (this.nazwaTB.Text == "")
             {
-                bledow++;
                 this.nazwaER.Visible = true;
                 bledy.Add("Brak nazwy.");
             }
 
             if (this.siedzibaTB.Text == "")
             {
-                bledow++;
                 this.siedzibaER.Visible = true;
                 bledy.Add("Brak siedziby.");
             }
 
             // REGON is optional. When given it must be 9 or 14 characters, so 8 fails. Only the
             // length is checked.
-            if (this.regonTB.Text.Length != 14 && regonTB.Text.Length != 9 && regonTB.Text != "")
+            if (this.regonTB.Text.Length != Helpers.DlugoscREGONDluga && regonTB.Text.Length != Helpers.DlugoscREGON && regonTB.Text != "")
             {
-                bledow++;
                 this.regonER.Visible = true;
                 bledy.Add("Niepoprawny regon.");
             }
 
-            if (this.krsTB.Text.Length != 10 && krsTB.Text != "")
+            if (this.krsTB.Text.Length != Helpers.DlugoscKRS && krsTB.Text != "")
             {
-                bledow++;
                 this.krsER.Visible = true;
                 bledy.Add("Niepoprawny krs.");
             }

@@ -44,7 +44,6 @@ namespace NotarisEKW.UserControls.Zadania.Common
         public List<string> Sprawdz()
         {
             List<string> bledy = new List<string>();
-            int bledow = 0;
 
             this.nazwaER.Visible = false;
             this.siedzibaER.Visible = false;
@@ -52,23 +51,20 @@ namespace NotarisEKW.UserControls.Zadania.Common
 
             if (nazwaTB.Text == "")
             {
-                bledow++;
                 this.nazwaER.Visible = true;
                 bledy.Add("Brak nazwy.");
             }
 
             if (this.siedzibaTB.Text == "")
             {
-                bledow++;
                 this.siedzibaER.Visible = true;
                 bledy.Add("Brak siedziby.");
             }
 
             // REGON is optional. When given it must be 9 or 14 characters. Only the length is
             // checked.
-            if (this.regonTB.Text.Length != 14 && this.regonTB.Text.Length != 9 && this.regonTB.Text != "")
+            if (this.regonTB.Text.Length != Helpers.DlugoscREGONDluga && this.regonTB.Text.Length != Helpers.DlugoscREGON && this.regonTB.Text != "")
             {
-                bledow++;
                 this.regonER.Visible = true;
                 bledy.Add("Niepoprawny regon.");
             }

@@ -48,9 +48,7 @@ namespace NotarisEKW.UserControls.Zadania.Common
                         u.lp = lista.Count + 1;
                         if (kwRB.Checked)
                         {                            
-                            NumerKWTypPodstawowy nn = new NumerKWTypPodstawowy();
-                            nn = numerKWTypPodstawowyUC1.dajZaktualizowaneDane();
-                            u.Item = nn;
+                            u.Item = numerKWTypPodstawowyUC1.dajZaktualizowaneDane();
                         }
                         else
                         {
