@@ -47,7 +47,7 @@ namespace GalbeNex.UserControls.Zadania {
             // lista and listaRozszerzona stay index-aligned with the grid rows, so every add,
             // replace and remove touches both at the same position.
             if (edytowany < 0) {
-                ((PolozenieBudynkuDoWpisuTyp)_budynek).lp = lista.Count + 1;
+                _budynek.lp = lista.Count + 1;
                 lista.Add(_budynek);
                 listaRozszerzona.Add(new BudynekRozszerzony(_budynek));
             }
@@ -123,7 +123,7 @@ namespace GalbeNex.UserControls.Zadania {
         private void NadajNumery() {
             int i = 1;
             foreach (PolozenieBudynkuDoWpisuTypDzialka0 _budynek in lista) {
-                ((PolozenieBudynkuDoWpisuTyp)_budynek).lp = i;
+                _budynek.lp = i;
                 i++;
             }
             i = 1;
@@ -131,7 +131,7 @@ namespace GalbeNex.UserControls.Zadania {
                 // Lp is the text the grid shows and lp the number on the entry object; both are
                 // set so they match.
                 _budynek.Lp = i.ToString();
-                ((PolozenieBudynkuDoWpisuTyp)_budynek.Obiekt).lp = i;
+                _budynek.Obiekt.lp = i;
                 i++;
             }
         }

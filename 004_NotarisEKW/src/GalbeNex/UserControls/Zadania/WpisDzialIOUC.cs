@@ -429,37 +429,37 @@ namespace GalbeNex.UserControls.Zadania
             urzadzeniaER.Visible = false;
             budynkiER.Visible = false;
             dzialyER.Visible = false;
-            int ret = 0;
+            int bledy = 0;
             // The request text is required only while its box is enabled. UstawTryb disables it
             // for subtypes 11 to 17, so in those modes only the selections are checked.
             if (trescZadaniaTB.Text == "" && trescZadaniaTB.Enabled == true)
             {
-                ret++;
+                bledy++;
                 trescER.Visible = true;
             }
             // A checked category needs at least one entry in its list.
             if (dzialkaCB.Checked && listaDzialekUC1.dajZaktualizowaneDane().Count(el => true) == 0)
             {
-                ret++;
+                bledy++;
                 dzialkiER.Visible = true;
             }
             if (budynekCB.Checked && listaBudynkowUC1.dajZaktualizowaneDane().Count(el => true) == 0)
             {
-                ret++;
+                bledy++;
                 budynkiER.Visible = true;
             }
             if (urzadzenieCB.Checked && listaUrzadzenUC1.dajZaktualizowaneDane().Count(el => true) == 0)
             {
-                ret++;
+                bledy++;
                 urzadzeniaER.Visible = true;
             }
             // A failed premises check sets no marker on this panel.
             if (lokalCB.Checked && daneLokaluUC1.Sprawdz() == false)
             {
-                ret++;
+                bledy++;
             }
 
-            return ret == 0;
+            return bledy == 0;
         }
 
         /// <summary>
