@@ -846,7 +846,8 @@ namespace AKT3.Controls
                             // matches, the deletes target id 0 and not a stale id left from an
                             // earlier batch. If several rows match, @a holds the id from the last
                             // row read.
-                            queries.Add("SELECT @a:=id_czynnosci FROM czynnosc WHERE LEFT(numer_repertorium, CHAR_LENGTH('" + sciezka.Replace("'", "''") + "_')) = '" + sciezka.Replace("'", "''") + "_' AND SUBSTRING(numer_repertorium, CHAR_LENGTH('" + sciezka.Replace("'", "''") + "_') + 1) REGEXP '^[0-9]+$'");
+                            string kluczSql = "'" + sciezka.Replace("'", "''") + "_'";
+                            queries.Add("SELECT @a:=id_czynnosci FROM czynnosc WHERE LEFT(numer_repertorium, CHAR_LENGTH(" + kluczSql + ")) = " + kluczSql + " AND SUBSTRING(numer_repertorium, CHAR_LENGTH(" + kluczSql + ") + 1) REGEXP '^[0-9]+$'");
                             // These deletes, the save queries added below and the rest of the
                             // batch all go to the database in one SExNonQuery call. Re-importing a
                             // file therefore replaces the deed and its fees, links, categories and

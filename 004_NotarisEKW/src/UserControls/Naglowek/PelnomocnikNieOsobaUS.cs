@@ -136,14 +136,7 @@ namespace NotarisEKW.UserControls.Naglowek
             {
                 nazwaFirmyTB.Text = dos.Nazwa;
                 siedzibaTB.Text = dos.Siedziba;
-                if (dos.Regon != "")
-                {
-                    regonTB.Text = dos.Regon;
-                }
-                else
-                {
-                    regonTB.Text = "";
-                }
+                regonTB.Text = dos.Regon;
                 krsTB.Text = dos.Pesel;
                 daneAdresoweTypUC1.UstawDane(new DaneAdresoweTyp
                 {
