@@ -62,5 +62,22 @@ namespace Tests.AKT3Classes
             using (Session s = NotarisXDB.SesionNew(false, false))
                 Assert.NotNull(XPGiifTransakcja.FindByIdentyfikator(id, s));
         }
+
+        /// <summary>
+        /// A card the database refuses (a currency code longer than its column) is reported to
+        /// the caller by Save and by SaveFull, each in its own transaction.
+        /// </summary>
+        [Fact]
+        public void OdrzuconyZapisKarty_ZglaszaBlad()
+        {
+            using (Session s = NotarisXDB.SesionNew(false, false))
+            {
+                var karta = new XPGiifTransakcja(s);
+                karta.InitDefault();
+                karta.Waluta = "PLN zł";
+                Assert.ThrowsAny<Exception>(() => karta.Save());
+                Assert.ThrowsAny<Exception>(() => karta.SaveFull());
+            }
+        }
     }
 }

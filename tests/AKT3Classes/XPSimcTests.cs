@@ -25,7 +25,7 @@ namespace Tests.AKT3Classes
 <zmiana><TypKorekty>U</TypKorekty><WojPrzed>14</WojPrzed><PowPrzed>65</PowPrzed><GmiPrzed>01</GmiPrzed><RodzPrzed>1</RodzPrzed><Identyfikator>0918123</Identyfikator>
 <IdentyfikatorMiejscowosciPodstawowejPrzed>0918123</IdentyfikatorMiejscowosciPodstawowejPrzed><NazwaPrzed>Warszawa</NazwaPrzed><RodzajMiejscowosciPrzed>96</RodzajMiejscowosciPrzed><CzyNazwaZwyczajowaPrzed>1</CzyNazwaZwyczajowaPrzed><StanPrzed>2024-01-01</StanPrzed><StanPo>2025-01-01</StanPo></zmiana>
 <zmiana><TypKorekty>D</TypKorekty><WojPrzed></WojPrzed><PowPrzed></PowPrzed><GmiPrzed></GmiPrzed><RodzPrzed></RodzPrzed><Identyfikator>0000002</Identyfikator>
-<IdentyfikatorMiejscowosciPodstawowejPrzed></IdentyfikatorMiejscowosciPodstawowejPrzed><NazwaPrzed></NazwaPrzed><RodzajMiejscowosciPrzed></RodzajMiejscowosciPrzed><CzyNazwaZwyczajowaPrzed></CzyNazwaZwyczajowaPrzed><StanPrzed>2024-01-01</StanPrzed>
+<IdentyfikatorMiejscowosciPodstawowejPrzed></IdentyfikatorMiejscowosciPodstawowejPrzed><NazwaPrzed></NazwaPrzed><RodzajMiejscowosciPrzed></RodzajMiejscowosciPrzed><CzyNazwaZwyczajowaPrzed></CzyNazwaZwyczajowaPrzed><StanPrzed></StanPrzed>
 <WojPo>12</WojPo><PowPo>61</PowPo><GmiPo>01</GmiPo><RodzPo>1</RodzPo><IdentyfikatorMiejscowosciPodstawowejPo>0950463</IdentyfikatorMiejscowosciPodstawowejPo><NazwaPo>Nowa Osada</NazwaPo><RodzajMiejscowosciPo>04</RodzajMiejscowosciPo><CzyNazwaZwyczajowaPo>0</CzyNazwaZwyczajowaPo><StanPo>2025-01-01</StanPo></zmiana>
 </zmiany>";
 

@@ -7,6 +7,7 @@ using NotarisEKW.Dialogs.Common;
 using NotarisEKW.Dialogs;
 using NotarisEKW.Dialogs.Universal;
 using NotarisEKW.Dialogs.Zadania;
+using NotarisEKW.UserControls.Universal;
 using NotarisEKW.UserControls.Zadania;
 using System;
 using System.Collections.Generic;
@@ -123,6 +124,10 @@ namespace Tests.NotarisEKW
                 {
                     Wpisz(Kontrolka<Control>(d, "trescZadaniaUC"), "valueTB", "Wpis hipoteki umownej do kwoty 100 000 zł");
                     Kontrolka<NumericUpDown>(Kontrolka<Control>(d, "sumaUC"), "valueNB").Value = 100000;
+                    DecimalLinesEditUC udzialy = Pokaz<DecimalLinesEditUC>(d, "udzialUC");
+                    udzialy.Values = new List<decimal> { 1, 2 };
+                    Kontrolka<ListBox>(udzialy, "valuesLB").SelectedIndex = 0;
+                    Pozycja(udzialy, "usunBTTS").PerformClick();
                     Control wierzyciele = Pokaz<Control>(d, "listaPodmiotowUC1");
                     Kontrolka<ComboBox>(wierzyciele, "rodzajCB").SelectedIndex = 1;
                     Kliknij(wierzyciele, "dodajBT");
@@ -147,6 +152,7 @@ namespace Tests.NotarisEKW
                 Assert.Equal(true, grunt.Items3[1]);
                 DzialIVRozszerzonyNotariuszaTyp hipoteka = (DzialIVRozszerzonyNotariuszaTyp)grunt.Items6[0];
                 Assert.Equal(100000m, hipoteka.daneHipoteki.suma);
+                Assert.Equal(new[] { 2m }, hipoteka.daneHipoteki.udzial.Select(decimal.Parse));
                 OsPrawnaJednoOrganizacyjnaDaneWierzycielaTyp bank = (OsPrawnaJednoOrganizacyjnaDaneWierzycielaTyp)hipoteka.daneWierzycieli.Single().Item;
                 Assert.Equal("Bank Polski SA", bank.nazwa);
                 Assert.True(bank.administratorHipoteki);
@@ -217,6 +223,14 @@ namespace Tests.NotarisEKW
                 Assert.Empty(dialogi.Komunikaty);
                 wynik.liczbaPorzadkowa = 2;
                 Assert.Equal(Xml(zadanie), Xml(ZPliku(wynik, tmp)));
+
+                // The cooperative's name is checked though its tab was never opened.
+                if (podTyp == 6)
+                {
+                    Wpisz(Kontrolka<Control>(okno, "spoldzielniaUC1"), "nazwaTB", "");
+                    Kliknij(okno, "zapiszBT");
+                    Assert.Equal(new[] { "Popraw wprowadzone dane." }, dialogi.Komunikaty);
+                }
             }
         }
         /// <summary>

@@ -126,13 +126,11 @@ namespace AKT3.Classes.XPO.Database
             }
             catch (Exception E)
             {
-                // When this method owns the transaction, the exception is swallowed after rollback
-                // and the caller is not told of the failure. Inside a caller's transaction it is
-                // rethrown instead.
+                // When this method owns the transaction, it is rolled back first; either way the
+                // caller is told of the failure.
                 if (!bTransaction)
                     Session.RollbackTransaction();
-                else
-                    throw E;
+                throw E;
             }
         }
         /// <summary>
@@ -160,8 +158,7 @@ namespace AKT3.Classes.XPO.Database
             {
                 if (!bTransaction)
                     Session.RollbackTransaction();
-                else
-                    throw E;
+                throw E;
             }
         }
         /// <summary>
@@ -196,8 +193,7 @@ namespace AKT3.Classes.XPO.Database
             {
                 if (!bTransaction)
                     Session.RollbackTransaction();
-                else
-                    throw E;
+                throw E;
             }
         }
         public void ReloadFull()

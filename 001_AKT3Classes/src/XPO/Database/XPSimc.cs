@@ -337,7 +337,7 @@ namespace AKT3.Classes.XPO.Database
                 string terc = (item.WojPrzed + item.PowPrzed + item.GmiPrzed + item.RodzPrzed).Replace(" ", "").Trim("\r\n\t ".ToArray());
                 string tercNew = (item.WojPo + item.PowPo + item.GmiPo + item.RodzPo).Replace(" ", "").Trim("\r\n\t ".ToArray());
                 DateTime dateNew = DateTime.Parse(item.StanPo);
-                DateTime date = DateTime.Parse(item.StanPrzed);
+                DateTime.TryParse(item.StanPrzed, out DateTime date);
                 XPSimc xPSimcBefore = null;
 
                 // This is a substring test on the correction type. Types P, Z and U close the

@@ -1224,8 +1224,8 @@ namespace NotarisEKW.Dialogs.Zadania
         /// <summary>
         /// Validates every enabled section and shows a red marker beside each failing one; it
         /// returns true only when the error count is zero. The perpetual-usufruct and cooperative
-        /// checks depend on control visibility, which UstawTryb sets per kind, so their order
-        /// relative to PodTyp matters.
+        /// checks run for the kinds for which UstawTryb shows those controls, read from PodTyp,
+        /// since a control's Visible reads false while its tab page is not open.
         /// </summary>
         public bool Sprawdz()
         {
@@ -1244,7 +1244,7 @@ namespace NotarisEKW.Dialogs.Zadania
 
             // aSPER is a shared marker on the I-SP tab. It is set by this check, the cooperative
             // check and the empty-I-SP check.
-            if(uzytkowanieWieczysteUC1.Visible)
+            if(podTyp > 0 && podTyp < 5)
                 if(!uzytkowanieWieczysteUC1.Sprawdz())
                 {
                     wieczER.Visible = true;
@@ -1252,7 +1252,7 @@ namespace NotarisEKW.Dialogs.Zadania
                     errors++;
                 }
             
-            if(spoldzielniaUC1.Visible)
+            if(podTyp == 6)
                 if(spoldzielniaUC1.Sprawdz().Count() != 0)
                 {
                     spolER.Visible = true;

@@ -146,11 +146,12 @@ namespace NotarisEKW.UserControls.Universal
         }
         private void usunBTTS_Click(object sender, EventArgs e)
         {
-            // Each removal shifts the later indices, so the first selected index is removed again
-            // and again until none remain.
-            while (valuesLB.SelectedIndices.Count > 0)
+            // The selected indices are taken before any removal, because the bound list box
+            // selects its current line again after each one; the last is removed first, so the
+            // earlier indices stay valid.
+            foreach (int i in valuesLB.SelectedIndices.Cast<int>().OrderByDescending(x => x).ToList())
             {
-                values.RemoveAt(valuesLB.SelectedIndices[0]);
+                values.RemoveAt(i);
             }
             updateButtons();
             DecimalLinesEditUC_Validating(this, null);
